@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Business;
+using Welririx.Core.Business.Collections;
+using Welririx.Core.Business.DataAccess;
+using Welririx.Core.Business.Attributes;
+using Welririx.Core.ServerApplication;
+using Welririx.Core.ServerApplication.Services.Workflow;
+
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	///  Collection class to handle a collection of Risk History Event Mitigation objects.
+	/// Provided by default: Add, Remove.
+	/// <para>These members are defined in the RiskHistoryEventMitigationCollectionBase class. Define them again here only if required for the component's logic.</para>
+	/// </summary>
+	[Serializable()] 
+	public class RiskHistoryEventMitigationCollection : RiskHistoryEventMitigationCollectionBase, IRiskHistoryEventMitigationCollection
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor. Initializes a new instance of the RiskHistoryEventMitigationCollection class.
+		/// </summary>
+		public RiskHistoryEventMitigationCollection() : base()
+		{
+		}			
+
+		/// <summary>
+		/// Constructor called in case of Cloning.
+		/// </summary>
+		/// <remarks>
+		/// If your component creates non-managed resources, you may want to delegate their cloning here.
+		/// </remarks>
+		/// <param name="info">The Serialization Information</param>
+		/// <param name="context">The Streaming Context</param>
+		public RiskHistoryEventMitigationCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		#endregion Constructors
+	}
+}
