@@ -2,12 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Configuration;
-using Welririx.Data;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Data.Server;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

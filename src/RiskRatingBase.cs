@@ -1,12 +1,10 @@
 namespace Welririx.AssetManagement.Risk.Mgmt
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Configuration;
-using Welririx.Data;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;

@@ -1,13 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Data.Server;
-using Welririx.Configuration;
-using Welririx.Data;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;

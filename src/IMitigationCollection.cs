@@ -1,0 +1,9 @@
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the MitigationCollection (the hand-written collection of Mitigation components).
+	/// </summary>
+	public interface IMitigationCollection : IMitigationCollectionBase
+	{
+	}
+}

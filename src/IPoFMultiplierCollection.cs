@@ -1,0 +1,9 @@
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the PoFMultiplierCollection (the hand-written collection of PoFMultiplier components).
+	/// </summary>
+	public interface IPoFMultiplierCollection : IPoFMultiplierCollectionBase
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the RiskBookCollection (the hand-written collection of RiskBook components).
+	/// </summary>
+	public interface IRiskBookCollection : IRiskBookCollectionBase
+	{
+	}
+}

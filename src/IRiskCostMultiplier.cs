@@ -1,0 +1,9 @@
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the RiskCostMultiplier component (the hand-written RiskCostMultiplier on top of RiskCostMultiplierBase).
+	/// </summary>
+	public interface IRiskCostMultiplier : IRiskCostMultiplierBase
+	{
+	}
+}

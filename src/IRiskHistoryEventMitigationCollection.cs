@@ -1,0 +1,9 @@
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the RiskHistoryEventMitigationCollection (the hand-written collection of RiskHistoryEventMitigation components).
+	/// </summary>
+	public interface IRiskHistoryEventMitigationCollection : IRiskHistoryEventMitigationCollectionBase
+	{
+	}
+}

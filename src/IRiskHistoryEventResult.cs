@@ -1,0 +1,9 @@
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the RiskHistoryEventResult component (the hand-written RiskHistoryEventResult on top of RiskHistoryEventResultBase).
+	/// </summary>
+	public interface IRiskHistoryEventResult : IRiskHistoryEventResultBase
+	{
+	}
+}

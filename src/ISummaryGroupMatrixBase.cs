@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+	/// <summary>
+	/// Interface of the generated SummaryGroupMatrixBase: the SummaryGroupMatrix record, its columns and child accessors.
+	/// </summary>
+	public interface ISummaryGroupMatrixBase : IComponent
+	{
+	}
+}

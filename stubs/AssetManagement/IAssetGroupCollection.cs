@@ -1,0 +1,9 @@
+// Stand-in for the base asset module's IAssetGroupCollection, with the members the risk module calls.
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+	public interface IAssetGroupCollection : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for a platform marker interface that the module's classes re-list.
+namespace Welririx.Core.Business
+{
+	public interface INonValidateComponent
+	{
+	}
+}
