@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.ServerApplication;
 using Welririx.Core.Attributes;
-using Welririx.Core.Schemas;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 

@@ -6,10 +6,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Format;
-using Welririx.Core.Queries;
-using Welririx.Core.CollectionSafeThreaded;
-using Welririx.Transactions;
     namespace Welririx.AssetManagement.Risk.Mgmt
     {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Exemplar Codegen - Exemplar Suite Rev 8.4.0.0", "8.4.0.0")]

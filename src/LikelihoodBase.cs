@@ -6,13 +6,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ServerApplication;
-using Welririx.Core.Business.CodeTable;
 namespace Welririx.AssetManagement.Risk.Mgmt
    {
 	#region LikelihoodBase Class
@@ -756,7 +753,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			            }
 
 
-            internal protected override void Copy(LikelihoodBaseData from, LikelihoodBaseData to)
+            protected override void Copy(LikelihoodBaseData from, LikelihoodBaseData to)
             {
                to.ADDBY = from.ADDBY;
                to.ADDDTTM = from.ADDDTTM;

@@ -1,17 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Strategies;
-using Welririx.Core.Data.Providers;
-using Welririx.Core.User.Security;
-using Welririx.Core.User.Security.OperationPrincipal;
-using Welririx.Core.Utility;
-using Welririx.Core.Localizable;
-using Welririx.Core.Localizable.Providers;
 
 
 using System.Data.Odbc;

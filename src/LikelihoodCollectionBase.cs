@@ -1,18 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Providers;
-using Welririx.Core.Data.Strategies;
-using Welririx.Core.Localizable;
-using Welririx.Core.Localizable.Providers;
-using Welririx.Core.User.Security;
-using Welririx.Core.User.Security.OperationPrincipal;
-using Welririx.Core.Utility;
 
 using System.Data.Odbc;
 

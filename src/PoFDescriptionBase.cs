@@ -1,14 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -1,15 +1,8 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Core.Charting;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityManagement;
-using Welririx.Core.StaticData;
-using Welririx.ExceptionHandling;
-using Welririx.Utility;
 
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -1,16 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Core.Charting;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityManagement;
-using Welririx.Core.StaticData;
-using Welririx.ExceptionHandling;
-using Welririx.Utility;
 
 
 //----------------------------------------------------------------------------

@@ -1,19 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Data;
-using Welririx.Core.Business.Settings;
-using Welririx.Core.Business.Events;
-using Welririx.Core.Licensing;
-using Welririx.Core.Data.ConnectionAgent;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

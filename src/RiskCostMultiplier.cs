@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.ServerApplication;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -4,9 +4,6 @@ using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication;
-using Welririx.Core.Logging.AuditLog;
-using Welririx.Core.Logging.AuditLog.AuditData;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

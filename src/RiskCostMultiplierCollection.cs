@@ -3,16 +3,9 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Data.DynamicQueryBuilders;
-using Welririx.Core.Business.Rules;
 using System.Data.Common;
 using Welririx.Core.Business;
-using Hjr=Welririx.Core.DataAccess;
 using System.Xml.Serialization;
-using Welririx.Core.Collections.Specialized;
-using Welririx.Core.DataAccess.Interfaces;
-using Welririx.Core.Logging;
 
 
 

@@ -16,6 +16,9 @@ namespace Welririx.Core.Business
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 
+		/// <summary>The key of the message for a value of the wrong type.</summary>
+		protected const string RESULT_ERROR_INVALID = "Component_ErrorInvalidValue";
+
 		protected bool m_bIsLoaded;
 		protected bool m_bSettingDefaults;
 
