@@ -3,12 +3,9 @@ using System.Xml.Serialization;
 using System.Security;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Util;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Diagnostics;
 
 
 namespace Welririx.AssetManagement.Risk.Mgmt

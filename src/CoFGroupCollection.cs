@@ -10,9 +10,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Schema;
-using Welririx.Core.Security;
-using Welririx.Core.Threading;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {	  	

@@ -7,12 +7,9 @@ using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Schema;
-using Welririx.Core.Threading;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {	  	

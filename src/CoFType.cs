@@ -2,7 +2,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using Strings = Welririx.Core.ServerApplication.Strings;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;

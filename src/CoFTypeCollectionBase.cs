@@ -3,7 +3,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	using Welririx.Core.Business;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 
 	/// <summary>
 	/// <para>Business component, table 'COFTYPEITEM' in schema 'AssetManagement_Risk_Mgmt'

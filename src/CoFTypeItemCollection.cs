@@ -2,10 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.ExceptionHandling;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Security;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
    {

@@ -1,11 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Rules;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {
@@ -169,7 +167,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             
             // Items are never removed: Delete always returns error 2033 with the localized
             // "ExpireOnly" message and touches no data, so callers must expire an item instead.
-            oResult = oResult.Add(new Result(2033L, ResultSeverity.Error, Strings.LoadLocalString("ExpireOnly",this)));
+            oResult = oResult.Add(new Result(2033L, ResultSeverity.Error, ServerApplication.Strings.LoadLocalString("ExpireOnly",this)));
             return oResult;
         }
         #endregion  // Component Database Methods.

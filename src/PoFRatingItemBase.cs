@@ -4,15 +4,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using StringData = System.String;
 using Welririx.Core;
-using Welririx.Core.Reports;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.SystemCrossReference;
-using Welririx.Core.Utilities;
 using ProdBase = Welririx.AssetManagement.Risk.Mgmt;
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -4,10 +4,7 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication;
 using Welririx.Core.Attributes;
 
 

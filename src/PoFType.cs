@@ -2,10 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.ObjectModel;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

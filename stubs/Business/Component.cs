@@ -504,6 +504,11 @@ namespace Welririx.Core.Business
 			}
 			child = ServerApplication.NewComponent(moniker, UserInfo);
 			m_Children[name] = child;
+			if (child is ComponentCollection)
+			{
+				// The items of a stored component are loaded when first used; a new one has none.
+				((ComponentCollection)child).LoadOnFirstUse(KeyValue > 1);
+			}
 			return new Result(NewChildCode, ResultSeverity.Info, "");
 		}
 

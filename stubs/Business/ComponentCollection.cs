@@ -15,6 +15,7 @@ namespace Welririx.Core.Business
 	public abstract class ComponentCollection : Component, IComponentCollection, IPager, ICollection, IListSource
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
+		private bool m_bLoadOnUse;
 
 		/// <summary>The key of the message for a value of the wrong type.</summary>
 		protected const string RESULT_ERROR_INVALID = "Component_ErrorInvalidValue";
@@ -37,7 +38,11 @@ namespace Welririx.Core.Business
 
 		public int Count
 		{
-			get { return m_Items.Count; }
+			get
+			{
+				LoadIfUnused();
+				return m_Items.Count;
+			}
 		}
 
 		/// <summary>A collection has no record of its own to load.</summary>
@@ -118,10 +123,26 @@ namespace Welririx.Core.Business
 
 		#endregion
 
+		/// <summary>A child collection of a component loads its stored items when it is first used.</summary>
+		internal void LoadOnFirstUse(bool bStored)
+		{
+			m_bLoadOnUse = bStored;
+			m_bIsLoaded = !bStored;
+		}
+
+		private void LoadIfUnused()
+		{
+			if (m_bLoadOnUse && !m_bIsLoaded)
+			{
+				Load();
+			}
+		}
+
 		#region Items
 
 		public Result Add(IComponent component)
 		{
+			LoadIfUnused();
 			m_Items.Add(component);
 			Component oItem = component as Component;
 			if (oItem != null)
@@ -134,6 +155,7 @@ namespace Welririx.Core.Business
 		/// <summary>Adds the component unless an item of the same key is held already.</summary>
 		public Result AddUnique(IComponent component)
 		{
+			LoadIfUnused();
 			Component oNew = component as Component;
 			foreach (IComponent oItem in m_Items)
 			{
@@ -180,15 +202,17 @@ namespace Welririx.Core.Business
 
 		public IEnumerator GetEnumerator()
 		{
+			LoadIfUnused();
 			return m_Items.GetEnumerator();
 		}
 
 		/// <summary>Gives the filter column that links to the parent, and each item, the parent's key.</summary>
 		internal void LinkTo(string sParentTable, string sParentColumn, int iParentKey)
 		{
-			foreach (DBParentLinkage oLinkage in ParentLinkages)
+			List<DBParentLinkage> lstLinkages = ParentLinkages.FindAll(oLinkage => oLinkage.ParentTable == sParentTable && oLinkage.ParentColumn == sParentColumn);
+			foreach (DBParentLinkage oLinkage in lstLinkages)
 			{
-				if (oLinkage.ParentTable == sParentTable && oLinkage.ParentColumn == sParentColumn && !UnderlyingDataStore.IsNull(oLinkage.ChildColumn))
+				if (lstLinkages.Count == 1 || !UnderlyingDataStore.IsNull(oLinkage.ChildColumn))
 				{
 					UnderlyingDataStore.SetValue(oLinkage.ChildColumn, iParentKey);
 					foreach (IComponent oItem in m_Items)

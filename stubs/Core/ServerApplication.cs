@@ -13,6 +13,7 @@ namespace Welririx.Core
 	public class ServerApplication
 	{
 		private static readonly Dictionary<string, Type> s_Types = new Dictionary<string, Type>();
+		private static readonly Dictionary<string, Func<object[], object>> s_EventMethods = new Dictionary<string, Func<object[], object>>();
 
 		/// <summary>Creates the class that the moniker (its full name) names, or null when there is none.</summary>
 		public static IComponent NewComponent(string moniker, IAccessUser user)
@@ -38,6 +39,27 @@ namespace Welririx.Core
 		public static T NewReadOnlyComponent<T>()
 		{
 			return NewComponent<T>();
+		}
+
+		/// <summary>The host's part: the code behind the handlers stored under this method name.</summary>
+		public static void RegisterSpecificEvent(string methodName, Func<object[], object> method)
+		{
+			s_EventMethods[methodName] = method;
+		}
+
+		/// <summary>Runs the code registered for the method name of the stored handler with the given key.</summary>
+		public static Result InvokeSpecificEvent(int handlerKey, IAccessUser user, ref object result, object[] args)
+		{
+			EventHandler oHandler = (EventHandler)NewComponent("Welririx.Core.EventHandler", user);
+			oHandler.HandlerKey = handlerKey;
+			Result oResult = oHandler.LoadByKey();
+			Func<object[], object> oMethod;
+			if (oResult.IsNoDataFound || !s_EventMethods.TryGetValue(oHandler.MethodName, out oMethod))
+			{
+				return new Result(1, ResultSeverity.Error, "No formula is registered for the event handler " + handlerKey + ".");
+			}
+			result = oMethod(args);
+			return oResult;
 		}
 
 		public static DateTime GetDateToday()

@@ -1,0 +1,89 @@
+using Welririx.Core;
+using Xunit;
+
+namespace Welririx.AssetManagement.Risk.Mgmt.Tests
+{
+	public class PoFTypeTests : DatabaseTest
+	{
+		private static PoFType Type(string name, RiskPoFTypeMethod method)
+		{
+			PoFType oType = new PoFType();
+			oType.Name = name;
+			oType.Method = method;
+			return oType;
+		}
+
+		private static PoFRatingItem Item(PoFType oType, int key, string name, double value)
+		{
+			PoFRatingItem oItem = new PoFRatingItem();
+			oItem.PoFRatingItemKey = key;
+			oItem.PoFType = oType;
+			oItem.Name = name;
+			oItem.PoFValue = value;
+			AssertSuccess(oItem.Add());
+			return oItem;
+		}
+
+		[Fact]
+		public void MaintainPoFTypesAndTheirRatingItems()
+		{
+			PoFType oAge = Type("Age", RiskPoFTypeMethod.List);
+			AssertFailure(oAge.ValidateData(), Text("PoFTItemRequired", oAge));
+			AssertSuccess(oAge.Add());
+			PoFRatingItem oGood = Item(oAge, 1001, "Good", 1);
+			AssertFailure(oGood.Delete(), Text("ExpireOnly", oGood));
+
+			PoFType oStored = new PoFType();
+			oStored.PoFTypeKey = oAge.PoFTypeKey;
+			AssertSuccess(oStored.ValidateData());
+			Assert.Equal(RiskPoFTypeMethod.List, oStored.Method);
+			Assert.Equal("List", oStored.MethodName);
+			oStored.Name = "Asset age";
+			AssertSuccess(oStored.Update());
+
+			AssertFailure(Type("Asset age", RiskPoFTypeMethod.NA).Add(), Text("PoFTypeExists", oAge));
+			AssertFailure(Type("", RiskPoFTypeMethod.NA).Add(), Text("PoFTNameRequired", oAge));
+			AssertFailure(Type("Condition", RiskPoFTypeMethod.NotSet).Add(), Text("PoFTMethodRequired", oAge));
+			AssertFailure(oStored.Delete(), Text("ExpireOnly", oStored));
+		}
+
+		[Fact]
+		public void AFormulaMustNameAStoredHandler()
+		{
+			PoFType oType = Type("Wear", RiskPoFTypeMethod.Formula);
+			AssertFailure(oType.Add(), Text("PoFTFormulaRequired", oType));
+
+			EventHandler oUnknown = new EventHandler();
+			oUnknown.HandlerKey = 9001;
+			oUnknown.HandlerDisplayName = "X";
+			oType.Formula = oUnknown;
+			AssertFailure(oType.Add(), Text("PoFTFormulaInvalid", oType));
+		}
+
+		[Fact]
+		public void ComputeAPoFTypeValueFromItsList()
+		{
+			PoFType oCondition = Type("Condition", RiskPoFTypeMethod.List);
+			AssertSuccess(oCondition.Add());
+			Item(oCondition, 1001, "Good", 1);
+			PoFRatingItem oPoor = Item(oCondition, 1002, "Poor", 3);
+
+			PoFType oStored = new PoFType();
+			oStored.PoFTypeKey = oCondition.PoFTypeKey;
+			double dValue;
+			AssertSuccess(oStored.GetPoFTypeValue(null, oPoor, null, out dValue));
+			Assert.Equal(3, dValue);
+
+			PoFRatingItem oOther = new PoFRatingItem();
+			oOther.PoFRatingItemKey = 1003;
+			AssertFailure(oStored.GetPoFTypeValue(null, oOther, null, out dValue), Text("POFTValueGetFailedRating", oStored));
+			AssertFailure(oStored.GetPoFTypeValue(null, null, null, out dValue), Text("POFTValueGetFailed", oStored));
+
+			PoFType oNotApplicable = Type("Not applicable", RiskPoFTypeMethod.NA);
+			AssertSuccess(oNotApplicable.GetPoFTypeValue(null, oPoor, null, out dValue));
+			Assert.Equal(0, dValue);
+			PoFType oNotCalculated = Type("Not calculated", RiskPoFTypeMethod.NonCalculation);
+			AssertFailure(oNotCalculated.GetPoFTypeValue(null, oPoor, null, out dValue), Text("POFTValueGetFailedInvalid", oStored));
+		}
+	}
+}
