@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Xunit;
 
 namespace Welririx.AssetManagement.Risk.Mgmt.Tests
@@ -67,7 +68,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
-		public void ComputeACoFTypeValueFromItsRating()
+		public void ComputeACoFTypeValue()
 		{
 			CoFType oSafety = RatingType("Safety", 1, 5);
 			AssertSuccess(oSafety.Add());
@@ -81,6 +82,22 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			double dValue;
 			AssertSuccess(oStored.GetCoFTypeValue(null, oMajor, null, out dValue));
 			Assert.Equal(5, dValue);
+
+			ServerApplication.RegisterSpecificEvent("COFTSegmentLength", aoArgs =>
+			{
+				IAssetSegment oSegment = (IAssetSegment)aoArgs[0];
+				return oSegment.DistToFt - oSegment.DistFromFt;
+			});
+			CoFType oLength = new CoFType();
+			oLength.Name = "Length";
+			oLength.Method = RiskCoFTypeMethod.Formula;
+			oLength.Formula = PoFTypeTests.Handler(7001, "Segment length", "COFTSegmentLength");
+			AssertSuccess(oLength.Add());
+			AssetSegment oSegment = new AssetSegment();
+			oSegment.DistFromFt = 100;
+			oSegment.DistToFt = 350;
+			AssertSuccess(Stored(oLength).GetCoFTypeValue(oSegment, null, null, out dValue));
+			Assert.Equal(250, dValue);
 
 			oStored.Method = RiskCoFTypeMethod.None;
 			AssertFailure(oStored.GetCoFTypeValue(null, oMajor, null, out dValue), Text("COFTValueGetFailedInvalid", oStored));

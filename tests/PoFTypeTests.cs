@@ -61,6 +61,53 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void ComputeAPoFTypeValueFromItsFormula()
+		{
+			ServerApplication.RegisterSpecificEvent("POFTSegmentLength", aoArgs =>
+			{
+				IAssetSegment oSegment = (IAssetSegment)aoArgs[0];
+				return (oSegment.DistToFt - oSegment.DistFromFt) / 100;
+			});
+			ServerApplication.RegisterSpecificEvent("POFTWholeNumber", aoArgs => 4);
+			PoFType oLength = FormulaType("Length", Handler(7001, "Segment length", "POFTSegmentLength"));
+			PoFType oWhole = FormulaType("Whole", Handler(7002, "Whole number", "POFTWholeNumber"));
+			AssetSegment oSegment = new AssetSegment();
+			oSegment.DistFromFt = 100;
+			oSegment.DistToFt = 350;
+
+			double dValue;
+			AssertSuccess(oLength.GetPoFTypeValue(oSegment, null, null, out dValue));
+			Assert.Equal(2.5, dValue);
+			AssertSuccess(oLength.GetPoFTypeFormulaValue(oSegment, null, out dValue));
+			Assert.Equal(2.5, dValue);
+			AssertSuccess(oWhole.GetPoFTypeValue(oSegment, null, null, out dValue));
+			Assert.Equal(0, dValue);
+			AssertFailure(oWhole.GetPoFTypeFormulaValue(oSegment, null, out dValue), Text("POFTFormulaValueFormulaFailed", oWhole));
+		}
+
+		/// <summary>A stored handler record, found by its display name when a PoF type is saved.</summary>
+		internal static EventHandler Handler(int key, string displayName, string methodName)
+		{
+			EventHandler oHandler = new EventHandler();
+			oHandler.HandlerKey = key;
+			oHandler.HandlerDisplayName = displayName;
+			oHandler.MethodName = methodName;
+			AssertSuccess(oHandler.Add());
+			return oHandler;
+		}
+
+		private static PoFType FormulaType(string name, EventHandler oHandler)
+		{
+			PoFType oType = Type(name, RiskPoFTypeMethod.Formula);
+			oType.Formula = oHandler;
+			AssertSuccess(oType.Add());
+			PoFType oStored = new PoFType();
+			oStored.PoFTypeKey = oType.PoFTypeKey;
+			Assert.Equal(oHandler.HandlerKey, oStored.Formula.HandlerKey);
+			return oStored;
+		}
+
+		[Fact]
 		public void ComputeAPoFTypeValueFromItsList()
 		{
 			PoFType oCondition = Type("Condition", RiskPoFTypeMethod.List);

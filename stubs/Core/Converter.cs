@@ -1,4 +1,5 @@
-// Stand-in for the platform's value converter.
+// Stand-in for the platform's value converter; the callers hand it values turned into text with
+// ToString(), so text is read in the current culture.
 using System;
 using System.Globalization;
 
@@ -8,12 +9,12 @@ namespace Welririx.Core
 	{
 		public static double CastToDouble(object value)
 		{
-			return Convert.ToDouble(value, CultureInfo.InvariantCulture);
+			return Convert.ToDouble(value, CultureInfo.CurrentCulture);
 		}
 
 		public static int CastToInt(object value)
 		{
-			return Convert.ToInt32(value, CultureInfo.InvariantCulture);
+			return Convert.ToInt32(value, CultureInfo.CurrentCulture);
 		}
 	}
 }

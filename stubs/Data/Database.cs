@@ -189,6 +189,18 @@ namespace Welririx.Core.Data
 			throw new ArgumentException("Unknown common ID " + sCommonID + " in table " + oTable.Name);
 		}
 
+		private static SchemaColumn FindDottedColumn(SchemaTable oTable, string sCommonID)
+		{
+			foreach (SchemaColumn oColumn in oTable.Columns.Values)
+			{
+				if (sCommonID.Contains(".") && string.Equals(oColumn.CommonID, sCommonID, StringComparison.OrdinalIgnoreCase))
+				{
+					return oColumn;
+				}
+			}
+			return null;
+		}
+
 		/// <summary>The SQL condition of one filter term, its path resolved from the given table.</summary>
 		internal static string Condition(SchemaTable oTable, IDOperativeByCommonID oTerm, SqliteCommand oCommand)
 		{
@@ -198,7 +210,13 @@ namespace Welririx.Core.Data
 
 		private static string Condition(SchemaTable oTable, string[] asPath, int iIndex, IDOperativeByCommonID oTerm, SqliteCommand oCommand)
 		{
-			SchemaColumn oColumn = FindColumn(oTable, asPath[iIndex]);
+			// A column's common ID may itself be dotted ("AssetType.UnitType"): then the rest of the path names it.
+			SchemaColumn oColumn = FindDottedColumn(oTable, string.Join(".", asPath, iIndex, asPath.Length - iIndex));
+			if (oColumn != null)
+			{
+				return Compare(oColumn.Name, oTerm.Comparison, oTerm.Value, oCommand);
+			}
+			oColumn = FindColumn(oTable, asPath[iIndex]);
 			if (iIndex == asPath.Length - 1)
 			{
 				return Compare(oColumn.Name, oTerm.Comparison, oTerm.Value, oCommand);
@@ -232,7 +250,9 @@ namespace Welririx.Core.Data
 					return sColumn + " <= " + Parameter(oCommand, value);
 				case ComparisonOperator.In:
 					List<string> lstNames = new List<string>();
-					foreach (object oItem in (IEnumerable)value)
+					// A list given as text ("5, 9") is split at its commas.
+					IEnumerable oItems = value is string ? (IEnumerable)((string)value).Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries) : (IEnumerable)value;
+					foreach (object oItem in oItems)
 					{
 						lstNames.Add(Parameter(oCommand, oItem));
 					}
