@@ -56,7 +56,14 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			AssertSuccess(oSameName.Add());
 			Assert.Equal(4, Stored(oSafety).CoFTypeItems.Count);
 
-			AssertSuccess(RatingType("Cost", 3).Add());
+			CoFType oCost = RatingType("Cost", 3);
+			AssertSuccess(oCost.Add());
+			CoFType oStoredCost = Stored(oCost);
+			Assert.Single(oStoredCost.CoFTypeItems);
+			AssertSuccess(oStoredCost.Delete());
+			CoFTypeItemCollection oItems = new CoFTypeItemCollection();
+			AssertSuccess(oItems.Load());
+			Assert.Equal(4, oItems.Count);
 
 			CoFType oEmpty = RatingType("Environment");
 			AssertFailure(oEmpty.ValidateData(), Text("CoFTItemRequired", oEmpty));
