@@ -246,7 +246,7 @@ namespace Welririx.Core.Business
 		{
 			SchemaTable oTable = PrepareTable();
 			m_bLoadTried = true;
-			return LoadWhere(oTable, new string[0], (oCommand, lstWhere) =>
+			return LoadWhere(oTable, (oCommand, lstWhere) =>
 			{
 				lstWhere.Add(KeyColumnName + " = " + Database.Parameter(oCommand, KeyValue));
 			});
@@ -255,7 +255,7 @@ namespace Welririx.Core.Business
 		public Result LoadByID()
 		{
 			SchemaTable oTable = PrepareTable();
-			return LoadWhere(oTable, new string[0], (oCommand, lstWhere) =>
+			return LoadWhere(oTable, (oCommand, lstWhere) =>
 			{
 				foreach (DBRef oRef in m_IDColumns)
 				{
@@ -272,7 +272,7 @@ namespace Welririx.Core.Business
 		public virtual Result Load(DBOperativeCollection operatives)
 		{
 			SchemaTable oTable = PrepareTable();
-			return LoadWhere(oTable, new string[0], (oCommand, lstWhere) =>
+			return LoadWhere(oTable, (oCommand, lstWhere) =>
 			{
 				foreach (IDOperativeByCommonID oTerm in operatives)
 				{
@@ -281,9 +281,9 @@ namespace Welririx.Core.Business
 			});
 		}
 
-		private Result LoadWhere(SchemaTable oTable, IList<string> lstConditions, Action<SqliteCommand, List<string>> addConditions)
+		private Result LoadWhere(SchemaTable oTable, Action<SqliteCommand, List<string>> addConditions)
 		{
-			using (SqliteCommand oCommand = Database.Select(oTable, lstConditions, addConditions, null, null, 1))
+			using (SqliteCommand oCommand = Database.Select(oTable, new string[0], addConditions, null, null, 1))
 			using (SqliteDataReader oReader = oCommand.ExecuteReader())
 			{
 				if (!oReader.Read())
