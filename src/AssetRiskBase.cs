@@ -1,24 +1,13 @@
 using System;
 using System.Data;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Formatting;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Services;
 using Welririx.Core.Business;
-using Welririx.Core.Security.Authorization;
-using Welririx.Core.UserDefinedFields;
-using Welririx.Core.Data.DataAttributes;
-using Welririx.Core.Structure;
-using Welririx.Core.Environment;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility;
-using Welririx.Core.Exchange.Embedded;
 
 // Inherited Namespaces
 using Welririx.AssetManagement;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Security;
-using Welririx.Util;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

@@ -4,14 +4,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Filter;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
-using Welririx.Core.Migration;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -113,7 +112,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                         // The formula handler is called with the segment and the risk event type,
                         // in that order, as its arguments. Its own Result is merged into the one
                         // returned here.
-                        oResult += ServerApplication.InvokeSpecificEvent(this.Formula.HandlerKey, this.UserInfo, out oValue, new object[] { oSegment, oRiskEventType });
+                        oResult += ServerApplication.InvokeSpecificEvent(this.Formula.HandlerKey, this.UserInfo, ref oValue, new object[] { oSegment, oRiskEventType });
                         // Only a Double return is used. A null or any other type leaves dValue at
                         // 0, and no error is added for it.
                         if (oValue != null && oValue is Double)

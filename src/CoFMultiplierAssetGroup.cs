@@ -4,9 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Globalization;
 using Welririx.AssetManagement;
-using Wam.Product.Query.Business;
 
 
 namespace Welririx.AssetManagement.Risk.Mgmt

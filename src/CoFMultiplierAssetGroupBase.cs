@@ -3,7 +3,6 @@ using System.Linq;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Serialization;
 using Welririx.Core;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -5,9 +5,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Globalization;
 using Welririx.AssetManagement;
-using Wam.Product.Query.Business;
 
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -4,12 +4,9 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Security.AccessControl;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Globalization;
 	using Welririx.AssetManagement;
-	using Wam.Product.Query.Business;
 
     /// <summary>
     /// This is a collection of WAMComponent.CoFMultiplierAssetGroup objects.

@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -7,5 +7,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	/// </summary>
 	public interface ICoFMultiplierAssetGroupCollectionBase : IComponentCollection
 	{
+		int CoFMultiplier { get; set; }
 	}
 }

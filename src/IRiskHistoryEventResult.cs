@@ -1,3 +1,5 @@
+using Welririx.Core;
+
 namespace Welririx.AssetManagement.Risk.Mgmt
 {
 	/// <summary>
@@ -5,5 +7,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	/// </summary>
 	public interface IRiskHistoryEventResult : IRiskHistoryEventResultBase
 	{
+		Result Load(int iRiskHistoryEventKey);
 	}
 }

@@ -14,6 +14,8 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		double MitigationScore { get; set; }
 		IPoFDescription PoFDescription { get; set; }
 		double PoFValue { get; set; }
+		IRiskHistoryEvent RiskHistoryEvent { get; set; }
+		int RiskHistoryEventResultKey { get; set; }
 		DateTime RecalculateDate { get; set; }
 		double RiskCost { get; set; }
 		IRiskRating RiskRating { get; set; }

@@ -7,5 +7,10 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	/// </summary>
 	public interface ISummaryGroupMatrixBase : IComponent
 	{
+		int AssetCount { get; set; }
+		double AssetLength { get; set; }
+		ICriticality Criticality { get; set; }
+		IPoFDescription PoFDescription { get; set; }
+		ISummaryGroup SummaryGroup { get; set; }
 	}
 }

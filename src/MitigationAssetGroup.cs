@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.Serialization;
 
+using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.AssetManagement.Risk.Mgmt;

@@ -2,27 +2,16 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Classification;
-using Welririx.Core.Context;
 using Welririx.Core.Data;
-using Welririx.Core.Harvester;
-using Welririx.Core.ObjectDependency;
-using Welririx.Core.Persistence;
-using Welririx.Core.Query;
-using Welririx.Core.Utility;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using HMEFramework.Common;
-using HMEFramework.DataAccess;
-using HMEFramework.Security;
 
 using Welririx.AssetManagement.Risk.Mgmt;
 

@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Caching;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using System;

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.HsnException;
 
 using Welririx.AssetManagement.Risk.Mgmt;
 

@@ -1,12 +1,10 @@
 using System.Xml.Serialization;
-using Welririx.AssetManagement.Property;
 using Welririx.AssetManagement.Risk.Mgmt;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.AssetManagement;

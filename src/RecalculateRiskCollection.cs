@@ -5,10 +5,6 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reporting;
-using Welririx.Core.Logging;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Core.DAL;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

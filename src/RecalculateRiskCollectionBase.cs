@@ -5,13 +5,8 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reporting;
-using Welririx.Core.Logging;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Core.DAL;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using Welririx.Core.I18N;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -2,13 +2,10 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
 using HBRisk = Welririx.AssetManagement.Risk;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

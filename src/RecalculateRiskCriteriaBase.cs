@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Message;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;

@@ -3,14 +3,11 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
 using HBRisk = Welririx.AssetManagement.Risk;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataStructure;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Roadway;

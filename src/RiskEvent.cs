@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.AuditOperations;
 using Welririx.Core.Business;
-using Welririx.Utility.String;
 using Welririx.AssetManagement;
 
  	

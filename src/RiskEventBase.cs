@@ -10,8 +10,6 @@ using Welririx.Core.Data;
 using ArrayList = System.Collections.ArrayList;
 using CoreSys = Welririx.Core;
 using DS = System.Data;
-using Welririx.Core.Serialization;
-using Welririx.Core.DBConnection;
 
 #pragma warning disable 1591
 

@@ -1,12 +1,7 @@
 using System;
-using Welririx.Core.ServerApplication;
 using Welririx.Core;
-using Welririx.Core.ServerApplication.Hierarchy;
 using Welririx.Core.Data;
-using Welririx.Core.ServerApplication.UserDefinedField;
 using Welririx.Core.Business;
-using Welririx.Core.ServerApplication.Relationship;
-using Welririx.Core.Data.PerformanceMonitoring;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 

@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 
 using Welririx.AssetManagement;
 

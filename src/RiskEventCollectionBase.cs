@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -9,10 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 
 using Welririx.AssetManagement.Risk.Mgmt;
 

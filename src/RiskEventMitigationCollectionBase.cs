@@ -1,16 +1,12 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Utils;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -2,18 +2,11 @@
 using System; 
 using System.CodeDom.Compiler;
 using System.Xml.Serialization; 
-using System.ComponentModel; 
 using System.Runtime.Serialization; 
 using Welririx.Core; 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data; 
-using Welririx.Core.Utility; 
-using Welririx.Core.Localization; 
 using Welririx.Core.Business; 
-using Welririx.Core.Data.Entity; 
-using Welririx.Utility.DbAccess.SchemaGenerated; 
-using Welririx.Utility.DbAccess.Database; 
-using Welririx.Utility.DataCollector;
 
 using Welririx.AssetManagement.Risk.Mgmt;
 

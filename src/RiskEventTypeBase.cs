@@ -9,9 +9,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using Welririx.Core.UndoRedo;
-	using Welririx.Core.Utils;
-	using Welririx.Core.Serialization;
 	using Welririx.Core.Business;
 
 	/// <summary>

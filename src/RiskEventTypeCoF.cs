@@ -1,17 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Principal;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
-using Welririx.Core.Reflection;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

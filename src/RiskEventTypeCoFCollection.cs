@@ -4,11 +4,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
-using Welririx.Core.Reflection;
-using Welririx.Core.Validation;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -1,14 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

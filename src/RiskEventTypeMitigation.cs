@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -5,15 +5,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
-using Hansen.Core;
-using Hansen.Core.Attributes;
-using Hansen.Core.Business;
-using Hansen.Core.Data;
-using Hansen.Core.Data.FilterExpressions;
-using Hansen.Core.Data.Paging;
-using Hansen.Core.Data.QueryObjects;
-using Hansen.Core.Data.QuoteOptions;
-using Hansen.Core.Security;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {
@@ -87,7 +82,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		{
 			get
 			{
-				return("Hansen.AssetManagement.Risk.Mgmt.RiskHistoryAssetGroup");
+				return("Welririx.AssetManagement.Risk.Mgmt.RiskHistoryAssetGroup");
 			}
 		}
 

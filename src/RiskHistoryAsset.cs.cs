@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using Welririx.AssetManagement.Risk.Mgmt;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

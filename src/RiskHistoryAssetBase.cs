@@ -2,9 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Files;
 
 using Welririx.AssetManagement;
 

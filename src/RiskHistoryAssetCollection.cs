@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt {
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Configuration;
     using Welririx.Core.Data;
     
     

@@ -1,6 +1,5 @@
 namespace Welririx.AssetManagement.Risk.Mgmt {
     using System;
-    using System.ComponentModel;
     using System.Data.Common;
     using System.Diagnostics.CodeAnalysis;
     using System.Resources;
@@ -8,7 +7,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt {
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Business.Configuration;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;

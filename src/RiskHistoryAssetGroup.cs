@@ -3,12 +3,10 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Hansen.Core;
-using Hansen.Core.Attributes;
-using Hansen.Core.Business;
-using Hansen.Core.Data;
-using Hansen.Core.FrameworkServices;
-using Hansen.Core.Security;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

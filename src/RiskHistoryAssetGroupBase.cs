@@ -15,6 +15,12 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class RiskHistoryAssetGroupBase : Component , IRiskHistoryAssetGroupBase
 	{
+		/// <summary>The table's column names.</summary>
+		public static class ColumnNames
+		{
+			public const string ASSETGROUPKEY = "ASSETGROUPKEY", RISKHISTASSGRPKEY = "RISKHISTASSGRPKEY", RISKHISTKEY = "RISKHISTKEY";
+		}
+
 		protected static SchemaTable				m_SchemaTable;
 		private RiskHistoryAssetGroupBaseData		_riskHistoryAssetGroupBaseData = new RiskHistoryAssetGroupBaseData();
 

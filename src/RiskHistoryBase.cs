@@ -14,6 +14,12 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class RiskHistoryBase : Component, IRiskHistoryBase
 	{
+		/// <summary>The table's column names.</summary>
+		public static class ColumnNames
+		{
+			public const string RISKHISTKEY = "RISKHISTKEY";
+		}
+
 		#region Client Visible ComponentData Class
 
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.AssetManagement.Risk.Mgmt;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -2,9 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.AssetManagement.Risk.Mgmt;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.Risk.Mgmt

@@ -1,11 +1,9 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Buss.Data;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Converter;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {

@@ -1,19 +1,13 @@
 #region Using Directives
 using System;
 
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Context;
-using Welririx.Core.Threading;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.Validation;
-using Welririx.Core.Attributes.Enumerators;
-using Welririx.Core.Business.Attributes;
 
 using Welririx.AssetManagement.Risk.Mgmt;
 #endregion						

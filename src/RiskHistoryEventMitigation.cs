@@ -4,11 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
-using Welririx.Core.Business.DataAccess;
-using Welririx.Core.Business.Attributes;
-using Welririx.Core.ServerApplication;
-using Welririx.Core.ServerApplication.Services.Workflow;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 
@@ -122,7 +117,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					// stay open.
 					orResult += base.RollBackTransaction("A_1157_9277");
 
-					orResult += new Result((int)ResultValues.ADD_EXCEPTION, ResultSeverity.Error, e);
+					orResult += new Result((int)RiskHistoryEventMitigationCollection.ResultValues.ADD_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 
@@ -144,7 +139,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			// they were added with.
 			Result result = Result.Success;
 			//Update is not supported for History records
-			result = result.Add(new Result((int)ResultValues.HISTORY_UPDATE_UNSUPPORTED, ResultSeverity.Error, Welririx.Core.ServerApplication.Strings.LoadLocalString("HistoryCannotBeUpdate", this)));
+			result = result.Add(new Result((int)RiskHistoryEventMitigationCollection.ResultValues.HISTORY_UPDATE_UNSUPPORTED, ResultSeverity.Error, Welririx.Core.ServerApplication.Strings.LoadLocalString("HistoryCannotBeUpdate", this)));
 			return result;
 		}
 
@@ -188,7 +183,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 				catch (Exception e)
 				{
 					orResult += base.RollBackTransaction("D_1157_9277");
-					orResult += new Result((int)ResultValues.DELETE_ERROR_EXCEPTION, ResultSeverity.Error, e);
+					orResult += new Result((int)RiskHistoryEventMitigationCollection.ResultValues.DELETE_ERROR_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}	
 

@@ -4,11 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
-using Welririx.Core.Business.DataAccess;
-using Welririx.Core.Business.Attributes;
-using Welririx.Core.ServerApplication;
-using Welririx.Core.ServerApplication.Services.Workflow;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {
@@ -20,6 +15,15 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	[Serializable()] 
 	public class RiskHistoryEventMitigationCollection : RiskHistoryEventMitigationCollectionBase, IRiskHistoryEventMitigationCollection
 	{
+		/// <summary>Result codes of history event mitigations.</summary>
+		public enum ResultValues
+		{
+			FAILED = 28011,
+			ADD_EXCEPTION = 2031,
+			HISTORY_UPDATE_UNSUPPORTED = 2032,
+			DELETE_ERROR_EXCEPTION = 2033
+		}
+
 		#region Constructors
 
 		/// <summary>

@@ -14,7 +14,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Security;
 	using Welririx.Core.Data;
 
 	/// <summary>
@@ -249,7 +248,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		{
 			get
 			{
-				if ( Component.CanAutoLoad ( "CRITICALITYKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "CRITICALITYKEY" ) ) { LoadByKey(); }
 				Result oResult = null;
 				IComponent oComponent = null;
 				if( _riskHistoryEventResultBaseData.CRITICALITYKEY == NullDefault.IntDefault ) 
@@ -257,7 +256,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					_riskHistoryEventResultBaseData.CRITICALITYKEY = 1;
 					_riskHistoryEventResultBaseData.SetNotNull ( "CRITICALITYKEY" );
 				} 
-				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.Criticality", "Criticality", out oComponent, true );
+				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.Criticality", "Criticality", ref oComponent, true );
 				if (oResult[0].Code == 30)
 				{
 					((ICriticality)oComponent).CriticalityKey = _riskHistoryEventResultBaseData.CRITICALITYKEY;
@@ -271,7 +270,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			}
 			set
 			{
-				if ( Component.CanAutoLoad ( "CRITICALITYKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "CRITICALITYKEY" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				
 				if (value == null && (_riskHistoryEventResultBaseData.CRITICALITYKEY != NullDefault.IntDefault) || (value != null && (_riskHistoryEventResultBaseData.CRITICALITYKEY != ((ICriticality)value).CriticalityKey )))
@@ -303,11 +302,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.String ErrorMessage
 		{
 			get {
-				if ( Component.CanAutoLoad ( "ERRORMSG" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "ERRORMSG" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.ERRORMSG;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "ERRORMSG" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "ERRORMSG" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.ERRORMSG != value ) 
 				{
@@ -334,11 +333,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double MaximumRiskScore
 		{
 			get {
-				if ( Component.CanAutoLoad ( "MAXSCORE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "MAXSCORE" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.MAXSCORE;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "MAXSCORE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "MAXSCORE" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.MAXSCORE != value ) 
 				{
@@ -365,11 +364,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double MitigationScore
 		{
 			get {
-				if ( Component.CanAutoLoad ( "MITIGATIONSCORE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "MITIGATIONSCORE" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.MITIGATIONSCORE;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "MITIGATIONSCORE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "MITIGATIONSCORE" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.MITIGATIONSCORE != value ) 
 				{
@@ -397,7 +396,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		{
 			get
 			{
-				if ( Component.CanAutoLoad ( "POFDESCKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "POFDESCKEY" ) ) { LoadByKey(); }
 				Result oResult = null;
 				IComponent oComponent = null;
 				if( _riskHistoryEventResultBaseData.POFDESCKEY == NullDefault.IntDefault ) 
@@ -405,7 +404,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					_riskHistoryEventResultBaseData.POFDESCKEY = 1;
 					_riskHistoryEventResultBaseData.SetNotNull ( "POFDESCKEY" );
 				} 
-				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.PoFDescription", "PoFDescription", out oComponent, true );
+				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.PoFDescription", "PoFDescription", ref oComponent, true );
 				if (oResult[0].Code == 30)
 				{
 					((IPoFDescription)oComponent).PoFDescriptionKey = _riskHistoryEventResultBaseData.POFDESCKEY;
@@ -419,7 +418,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			}
 			set
 			{
-				if ( Component.CanAutoLoad ( "POFDESCKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "POFDESCKEY" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				
 				if (value == null && (_riskHistoryEventResultBaseData.POFDESCKEY != NullDefault.IntDefault) || (value != null && (_riskHistoryEventResultBaseData.POFDESCKEY != ((IPoFDescription)value).PoFDescriptionKey )))
@@ -451,11 +450,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double PoFValue
 		{
 			get {
-				if ( Component.CanAutoLoad ( "POFVALUE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "POFVALUE" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.POFVALUE;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "POFVALUE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "POFVALUE" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.POFVALUE != value ) 
 				{
@@ -482,11 +481,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.DateTime RecalculateDate
 		{
 			get {
-				if ( Component.CanAutoLoad ( "RECALCDATE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RECALCDATE" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.RECALCDATE;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "RECALCDATE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RECALCDATE" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.RECALCDATE != value ) 
 				{
@@ -513,11 +512,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double RiskCost
 		{
 			get {
-				if ( Component.CanAutoLoad ( "RISKCOST" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKCOST" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.RISKCOST;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "RISKCOST" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKCOST" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.RISKCOST != value ) 
 				{
@@ -545,7 +544,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		{
 			get
 			{
-				if ( Component.CanAutoLoad ( "RISKHISTEVENTKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKHISTEVENTKEY" ) ) { LoadByKey(); }
 				Result oResult = null;
 				IComponent oComponent = null;
 				if( _riskHistoryEventResultBaseData.RISKHISTEVENTKEY == NullDefault.IntDefault ) 
@@ -553,7 +552,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					_riskHistoryEventResultBaseData.RISKHISTEVENTKEY = 1;
 					_riskHistoryEventResultBaseData.SetNotNull ( "RISKHISTEVENTKEY" );
 				} 
-				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.RiskHistoryEvent", "RiskHistoryEvent", out oComponent, true );
+				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.RiskHistoryEvent", "RiskHistoryEvent", ref oComponent, true );
 				if (oResult[0].Code == 30)
 				{
 					((IRiskHistoryEvent)oComponent).RiskHistoryEventKey = _riskHistoryEventResultBaseData.RISKHISTEVENTKEY;
@@ -567,7 +566,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			}
 			set
 			{
-				if ( Component.CanAutoLoad ( "RISKHISTEVENTKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKHISTEVENTKEY" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 
 				if (value == null && (_riskHistoryEventResultBaseData.RISKHISTEVENTKEY != NullDefault.IntDefault) || (value != null && (_riskHistoryEventResultBaseData.RISKHISTEVENTKEY != ((IRiskHistoryEvent)value).RiskHistoryEventKey )))
@@ -641,7 +640,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		{
 			get
 			{
-				if ( Component.CanAutoLoad ( "RISKRATINGKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKRATINGKEY" ) ) { LoadByKey(); }
 				Result oResult = null;
 				IComponent oComponent = null;
 				if( _riskHistoryEventResultBaseData.RISKRATINGKEY == NullDefault.IntDefault ) 
@@ -649,7 +648,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					_riskHistoryEventResultBaseData.RISKRATINGKEY = 1;
 					_riskHistoryEventResultBaseData.SetNotNull ( "RISKRATINGKEY" );
 				} 
-				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.RiskRating", "RiskRating", out oComponent, true );
+				oResult = GetChild( "Welririx.AssetManagement.Risk.Mgmt.RiskRating", "RiskRating", ref oComponent, true );
 				if (oResult[0].Code == 30)
 				{
 					((IRiskRating)oComponent).RiskRatingKey = _riskHistoryEventResultBaseData.RISKRATINGKEY;
@@ -663,7 +662,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			}
 			set
 			{
-				if ( Component.CanAutoLoad ( "RISKRATINGKEY" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKRATINGKEY" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				
 				if (value == null && (_riskHistoryEventResultBaseData.RISKRATINGKEY != NullDefault.IntDefault) || (value != null && (_riskHistoryEventResultBaseData.RISKRATINGKEY != ((IRiskRating)value).RiskRatingKey )))
@@ -695,11 +694,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double RiskScore
 		{
 			get {
-				if ( Component.CanAutoLoad ( "RISKSCORE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKSCORE" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.RISKSCORE;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "RISKSCORE" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "RISKSCORE" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.RISKSCORE != value ) 
 				{
@@ -726,11 +725,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double TotalCoF
 		{
 			get {
-				if ( Component.CanAutoLoad ( "TOTALCOF" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALCOF" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.TOTALCOF;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "TOTALCOF" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALCOF" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.TOTALCOF != value ) 
 				{
@@ -757,11 +756,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double TotalCoFMulitplier
 		{
 			get {
-				if ( Component.CanAutoLoad ( "TOTALCOFMULITPLIER" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALCOFMULITPLIER" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.TOTALCOFMULITPLIER;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "TOTALCOFMULITPLIER" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALCOFMULITPLIER" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.TOTALCOFMULITPLIER != value ) 
 				{
@@ -788,11 +787,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double TotalPoF
 		{
 			get {
-				if ( Component.CanAutoLoad ( "TOTALPOF" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALPOF" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.TOTALPOF;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "TOTALPOF" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALPOF" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.TOTALPOF != value ) 
 				{
@@ -819,11 +818,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Double TotalPoFMultiplier
 		{
 			get {
-				if ( Component.CanAutoLoad ( "TOTALPOFMULTIPLIER" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALPOFMULTIPLIER" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.TOTALPOFMULTIPLIER;
 			}
 			set {
-				if ( Component.CanAutoLoad ( "TOTALPOFMULTIPLIER" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "TOTALPOFMULTIPLIER" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.TOTALPOFMULTIPLIER != value ) 
 				{
@@ -850,11 +849,11 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 		public virtual System.Boolean UseResult
 		{
 			get {
-				if ( Component.CanAutoLoad ( "USERESULT" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "USERESULT" ) ) { LoadByKey(); }
 				return this._riskHistoryEventResultBaseData.USERESULT=="Y";
 			}
 			set {
-				if ( Component.CanAutoLoad ( "USERESULT" ) ) { LoadByKey(); }
+				if ( CanAutoLoad( "USERESULT" ) ) { LoadByKey(); }
 				bool bPropertyChanged = false;
 				if ( this._riskHistoryEventResultBaseData.USERESULT != (value==true ? "Y" : "N") ) 
 				{
@@ -978,67 +977,67 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			switch(name.ToUpper())
 			{
 				case "ADDBY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.ADDBY;
 					break;
 				
 				case "ADDDTTM":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.ADDDTTM;
 					break;
 				
 				case "CRITICALITYKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.CRITICALITYKEY;
 					break;
 				
 				case "ERRORMSG":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.ERRORMSG;
 					break;
 				
 				case "MAXSCORE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.MAXSCORE;
 					break;
 				
 				case "MITIGATIONSCORE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.MITIGATIONSCORE;
 					break;
 				
 				case "MODBY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.MODBY;
 					break;
 				
 				case "MODDTTM":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.MODDTTM;
 					break;
 				
 				case "POFDESCKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.POFDESCKEY;
 					break;
 				
 				case "POFVALUE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.POFVALUE;
 					break;
 				
 				case "RECALCDATE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.RECALCDATE;
 					break;
 				
 				case "RISKCOST":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.RISKCOST;
 					break;
 				
 				case "RISKHISTEVENTKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.RISKHISTEVENTKEY;
 					break;
 				
@@ -1047,37 +1046,37 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "RISKRATINGKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.RISKRATINGKEY;
 					break;
 				
 				case "RISKSCORE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.RISKSCORE;
 					break;
 				
 				case "TOTALCOF":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.TOTALCOF;
 					break;
 				
 				case "TOTALCOFMULITPLIER":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.TOTALCOFMULITPLIER;
 					break;
 				
 				case "TOTALPOF":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.TOTALPOF;
 					break;
 				
 				case "TOTALPOFMULTIPLIER":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.TOTALPOFMULTIPLIER;
 					break;
 				
 				case "USERESULT":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					oValue = _riskHistoryEventResultBaseData.USERESULT;
 					break;
 				
@@ -1554,7 +1553,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			{
 				
 				case "ADDBY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.String)
 					{
 						if ( (System.String)value != _riskHistoryEventResultBaseData.ADDBY ) 
@@ -1577,7 +1576,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "ADDDTTM":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.DateTime)
 					{
 						if ( (System.DateTime)value != _riskHistoryEventResultBaseData.ADDDTTM ) 
@@ -1600,7 +1599,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "CRITICALITYKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Int32)
 					{
 						if ( (System.Int32)value != _riskHistoryEventResultBaseData.CRITICALITYKEY ) 
@@ -1623,7 +1622,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "ERRORMSG":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.String)
 					{
 						if ( (System.String)value != _riskHistoryEventResultBaseData.ERRORMSG ) 
@@ -1646,7 +1645,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "MAXSCORE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.MAXSCORE ) 
@@ -1669,7 +1668,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "MITIGATIONSCORE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.MITIGATIONSCORE ) 
@@ -1692,7 +1691,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "MODBY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.String)
 					{
 						if ( (System.String)value != _riskHistoryEventResultBaseData.MODBY ) 
@@ -1715,7 +1714,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "MODDTTM":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.DateTime)
 					{
 						if ( (System.DateTime)value != _riskHistoryEventResultBaseData.MODDTTM ) 
@@ -1738,7 +1737,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "POFDESCKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Int32)
 					{
 						if ( (System.Int32)value != _riskHistoryEventResultBaseData.POFDESCKEY ) 
@@ -1761,7 +1760,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "POFVALUE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.POFVALUE ) 
@@ -1784,7 +1783,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "RECALCDATE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.DateTime)
 					{
 						if ( (System.DateTime)value != _riskHistoryEventResultBaseData.RECALCDATE ) 
@@ -1807,7 +1806,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "RISKCOST":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.RISKCOST ) 
@@ -1830,7 +1829,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "RISKHISTEVENTKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Int32)
 					{
 						if ( (System.Int32)value != _riskHistoryEventResultBaseData.RISKHISTEVENTKEY ) 
@@ -1883,7 +1882,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "RISKRATINGKEY":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Int32)
 					{
 						if ( (System.Int32)value != _riskHistoryEventResultBaseData.RISKRATINGKEY ) 
@@ -1906,7 +1905,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "RISKSCORE":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.RISKSCORE ) 
@@ -1929,7 +1928,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "TOTALCOF":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.TOTALCOF ) 
@@ -1952,7 +1951,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "TOTALCOFMULITPLIER":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.TOTALCOFMULITPLIER ) 
@@ -1975,7 +1974,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "TOTALPOF":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.TOTALPOF ) 
@@ -1998,7 +1997,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "TOTALPOFMULTIPLIER":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.Double)
 					{
 						if ( (System.Double)value != _riskHistoryEventResultBaseData.TOTALPOFMULTIPLIER ) 
@@ -2021,7 +2020,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					break;
 				
 				case "USERESULT":
-					if ( Component.CanAutoLoad ( name ) ) { LoadByKey(); }
+					if ( CanAutoLoad( name ) ) { LoadByKey(); }
 					if (value is System.String)
 					{
 						if ( (System.String)value != _riskHistoryEventResultBaseData.USERESULT ) 

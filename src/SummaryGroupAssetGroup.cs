@@ -2,16 +2,10 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Classes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Languages;
-using Welririx.Collections.GenericCollection;
 using Welririx.Core.Data.Paging;
 
-using Lang = Welririx.Core.Languages.LanguageTranslator;
 namespace Welririx.AssetManagement.Risk.Mgmt
 {
 	/// <summary>

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Business;
 
 namespace Welririx.AssetManagement.Risk.Mgmt
 {	

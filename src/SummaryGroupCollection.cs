@@ -2,17 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.BaseClasses;
-using Welririx.Core.Data.SecureMethods;
-using Welririx.Core.Utility;
-using Welririx.Core.Resources;
-using Welririx.Core.Search;
-using Welririx.Core.Security;
-using Welririx.Core.Adapter.Parameters;
-using Welririx.Core.Adapter;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.SecureMethods;
 using Welririx.AssetManagement.Risk.Mgmt;
 
 

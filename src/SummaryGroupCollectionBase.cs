@@ -3,18 +3,13 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
-using Welririx.Core.Data.SecureMethods;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using Welririx.Core.BaseClasses;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core.Data.Paging;
 
 using SummaryGroupData = Welririx.AssetManagement.Risk.Mgmt.SummaryGroupBase.SummaryGroupBaseData;
-using Welririx.Core.Adapter.Parameters;
 #endregion
 
 

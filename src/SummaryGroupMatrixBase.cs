@@ -2,12 +2,10 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 {
     using System.CodeDom.Compiler;
     using System;
-    using Welririx;
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Authorization;
     
     /// <summary>
     /// Stores rows of table SUMMGROUPMATRIX (SummaryGroupMatrix).

@@ -9,6 +9,8 @@ namespace Welririx.Core.Business
 
 		void SetValue(string name, object value);
 
+		void SetDirty(string name);
+
 		bool IsDirty(string name);
 
 		bool IsNull(string name);

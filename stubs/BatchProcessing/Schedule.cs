@@ -1,0 +1,135 @@
+// Stand-in for the platform's batch schedule record (moniker "Welririx.Core.BatchProcessing.Schedule"):
+// when a task runs. A task may have several; the one loaded lists the others in Schedule.
+using System;
+using System.Collections.Generic;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.BatchProcessing
+{
+	[Serializable]
+	public class Schedule : BatchRecord, ISchedule
+	{
+		private readonly ScheduleData _scheduleData = new ScheduleData();
+		private ITask _task;
+
+		public Schedule() : base("SCHEDULE", "SCHEDULEKEY")
+		{
+		}
+
+		public int ScheduleKey
+		{
+			get { return _scheduleData.SCHEDULEKEY; }
+			set { Set("SCHEDULEKEY", value); }
+		}
+
+		public ITask Task
+		{
+			get
+			{
+				int iTaskKey = (int)Get("TASKKEY");
+				if (_task == null || _task.TaskKey != iTaskKey)
+				{
+					_task = new Task();
+					_task.TaskKey = iTaskKey;
+				}
+				return _task;
+			}
+			set
+			{
+				_task = value;
+				Set("TASKKEY", value.TaskKey);
+			}
+		}
+
+		IList<IComponent> ISchedule.Schedule
+		{
+			get
+			{
+				List<IComponent> oOthers = new List<IComponent>();
+				ComponentCollection oAll = new ScheduleCollection();
+				DBOperativeCollection oFilter = new DBOperativeCollection();
+				oFilter.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Schedule.Task.TaskKey", ComparisonOperator.Equal, Task.TaskKey));
+				oFilter.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Schedule.ScheduleKey", ComparisonOperator.NotEquals, ScheduleKey));
+				oAll.Load(oFilter);
+				foreach (IComponent oOther in oAll)
+				{
+					oOthers.Add(oOther);
+				}
+				return oOthers;
+			}
+		}
+
+		public override IComponentData UnderlyingDataStore
+		{
+			get { return _scheduleData; }
+		}
+
+		internal static readonly SchemaTable Schema = DescribeSchedule();
+
+		private static SchemaTable DescribeSchedule()
+		{
+			SchemaTable oTable = Describe("SCHEDULE", "Schedule", "SCHEDULEKEY", "ScheduleKey", "I", "TASKKEY", "Task", "I");
+			oTable.Columns["TASKKEY"].FKeyAsCommonID = "Core.BatchProcessing.Task";
+			return oTable;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Schema;
+			return Result.Success;
+		}
+
+		[Serializable]
+		public class ScheduleData : ComponentData<ScheduleData>
+		{
+			public int SCHEDULEKEY;
+			public int TASKKEY;
+
+			private static readonly string[] s_Columns = { "SCHEDULEKEY", "TASKKEY" };
+
+			public ScheduleData() : base(2)
+			{
+			}
+
+			public override int GetColumnIndex(string name)
+			{
+				return Array.IndexOf(s_Columns, name.ToUpperInvariant());
+			}
+
+			protected override void Copy(ScheduleData from, ScheduleData to)
+			{
+				to.SCHEDULEKEY = from.SCHEDULEKEY;
+				to.TASKKEY = from.TASKKEY;
+			}
+		}
+
+		[Serializable]
+		private class ScheduleCollection : ComponentCollection
+		{
+			private readonly ScheduleData _scheduleData = new ScheduleData();
+
+			public ScheduleCollection()
+			{
+				m_sTableName = "SCHEDULE";
+				KeyColumns.Add(new DBRef(m_sTableName, "SCHEDULEKEY"));
+			}
+
+			protected override string ChildMoniker
+			{
+				get { return "Welririx.Core.BatchProcessing.Schedule"; }
+			}
+
+			public override IComponentData UnderlyingDataStore
+			{
+				get { return _scheduleData; }
+			}
+
+			protected override Result GetTheSchemaTable(out SchemaTable oTable)
+			{
+				oTable = Schema;
+				return Result.Success;
+			}
+		}
+	}
+}

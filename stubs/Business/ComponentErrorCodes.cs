@@ -1,0 +1,8 @@
+// Stand-in for the platform's component error codes.
+namespace Welririx.Core.Business
+{
+	public static class ComponentErrorCodes
+	{
+		public const long InvalidDataValue = 28011;
+	}
+}
