@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                 catch (Exception exception)
                 {
                     result += base.RollBackTransaction("A_1157_9219");
-                    result += new Result(0x7df, ResultSeverity.Error, exception);
+                    result += new Result(0x7ef, ResultSeverity.Error, exception);
                 }
             }
             return result;

@@ -1410,8 +1410,8 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					if (oRiskEventMitigation.Mitigation.MitigationKey > 1)
 					{
 						double dMitigationValue			= 0.0;
-						oResult = oRiskEventMitigation.Mitigation.GetMitigationValue(oEvent.AssetSegment, out dMitigationValue);
-						if (oResult.IsSuccess == true)
+						Result oMitigationResult = oRiskEventMitigation.Mitigation.GetMitigationValue(oEvent.AssetSegment, out dMitigationValue);
+						if (oMitigationResult.IsSuccess == true)
 						{
 							oRiskEventMitigation.MitigationValue	= dMitigationValue;
 							dMitigationScoreSum						+= dMitigationValue;
@@ -1597,7 +1597,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			oDBOperatives.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.TaskName", ComparisonOperator.BeginsWith, "Recalculate Risk - " + this.RecalculateRiskKey.ToString()));
 			oDBOperatives.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.TaskType", ComparisonOperator.Equal, "1"));
 			oDBOperatives.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.Moniker", ComparisonOperator.Equal, _COMPONENT));
-			oDBOperatives.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.Condition", ComparisonOperator.Greater, this.RecalculateRiskKey.ToString()));
+			oDBOperatives.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.Condition", ComparisonOperator.Equal, this.RecalculateRiskKey.ToString()));
 			oTaskCollection.MaxRecords				= 0;
 			oResult								   += oTaskCollection.Load(oDBOperatives);
 

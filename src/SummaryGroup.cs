@@ -26,6 +26,27 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 
 		#region Public Methods
 		/// <summary>
+		/// Saves the group with its asset groups and matrix rows in one transaction.
+		/// </summary>
+		public override Result Add()
+		{
+			return Save("A_1157_9261", AddInternal, 2031L);
+		}
+
+		public override Result Update()
+		{
+			return Save("U_1157_9261", UpdateInternal, 2032L);
+		}
+
+		/// <summary>
+		/// Deletes the group with its asset groups and matrix rows.
+		/// </summary>
+		public override Result Delete()
+		{
+			return Save("D_1157_9261", DeleteInternal, 2033L);
+		}
+
+		/// <summary>
 		/// Rebuilds MatrixItems from the group's risk history: one row for each highest criticality
 		/// and highest PoF description of the group's assets, with the number of assets and their
 		/// length, and the group's counts, average risk score and dates.
@@ -91,6 +112,26 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			this.OldestAssetRecalculationDate = dtOldest;
 			this.LastCompileDate = DateTime.Now;
 			result += this.Update();
+			return result;
+		}
+
+		private Result Save(string sTag, Func<Result> fnSave, long lExceptionCode)
+		{
+			this.ProcessCollectionsRecursively = true;
+			Result result = BeginTransaction(sTag);
+			if (result.IsSuccess)
+			{
+				try
+				{
+					result = fnSave();
+					result = result.IsSuccess ? CommitTransaction(sTag) : result + RollBackTransaction(sTag);
+				}
+				catch (Exception ex)
+				{
+					result += RollBackTransaction(sTag);
+					result += new Result(lExceptionCode, ResultSeverity.Error, ex);
+				}
+			}
 			return result;
 		}
 		#endregion

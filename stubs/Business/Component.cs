@@ -147,8 +147,13 @@ namespace Welririx.Core.Business
 			return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "", Convert.ToString(value)));
 		}
 
+		/// <summary>A default is a value: the columns that a component's defaults fill count as set (a collection's are no filters).</summary>
 		public virtual void SetDefaultValues()
 		{
+			if (UnderlyingDataStore != null && !(this is ComponentCollection))
+			{
+				UnderlyingDataStore.SetFilledNotNull();
+			}
 		}
 
 		public object GetProperty(string name)
@@ -259,7 +264,16 @@ namespace Welririx.Core.Business
 			{
 				foreach (DBRef oRef in m_IDColumns)
 				{
-					lstWhere.Add(oRef.ColumnName + " = " + Database.Parameter(oCommand, UnderlyingDataStore.GetValue(oRef.ColumnName)));
+					// A foreign-key ID takes the key of the child held under its property, as the generated getters read it back.
+					SchemaColumn oColumn;
+					IComponent oChild;
+					object oValue = UnderlyingDataStore.GetValue(oRef.ColumnName);
+					if (oTable.Columns.TryGetValue(oRef.ColumnName, out oColumn) && !string.IsNullOrEmpty(oColumn.FKeyAsCommonID)
+						&& m_Children.TryGetValue(oColumn.CommonID, out oChild) && oChild is Component)
+					{
+						oValue = ((Component)oChild).KeyValue;
+					}
+					lstWhere.Add(oRef.ColumnName + " = " + Database.Parameter(oCommand, oValue));
 				}
 			});
 		}
@@ -338,9 +352,13 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Success when the record of this key is stored.</summary>
+		/// <summary>Success when the record of this key is stored, or when the key (0) refers to none.</summary>
 		public Result CheckInDatabase()
 		{
+			if (KeyValue == 0)
+			{
+				return Result.Success;
+			}
 			SchemaTable oTable = PrepareTable();
 			using (SqliteCommand oCommand = Database.Command("SELECT COUNT(*) FROM " + oTable.Name + " WHERE " + KeyColumnName + " = @p0"))
 			{
@@ -382,7 +400,8 @@ namespace Welririx.Core.Business
 				using (SqliteCommand oCommand = Database.Command("SELECT MAX(" + KeyColumnName + ") FROM " + oTable.Name))
 				{
 					object oMax = oCommand.ExecuteScalar();
-					int iMax = oMax is DBNull ? 1 : Math.Max(1, Convert.ToInt32(oMax));
+					// Generated keys start above 1000: the module takes keys below 1000 for "none" in places.
+					int iMax = oMax is DBNull ? 1000 : Math.Max(1000, Convert.ToInt32(oMax));
 					UnderlyingDataStore.SetValue(KeyColumnName, iMax + 1);
 				}
 			}

@@ -46,6 +46,18 @@ namespace Welririx.Core.Business
 			return !m_NotNull.Contains(name);
 		}
 
+		/// <summary>Marks the columns that hold a value, such as the defaults just set, as not null.</summary>
+		public void SetFilledNotNull()
+		{
+			foreach (FieldInfo oField in GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (!Component.IsEmptyValue(oField.GetValue(this)))
+				{
+					m_NotNull.Add(oField.Name);
+				}
+			}
+		}
+
 		public IEnumerable<string> NotNullNames
 		{
 			get { return m_NotNull; }

@@ -17,6 +17,8 @@ namespace Welririx.Core.Business
 
 		IEnumerable<string> NotNullNames { get; }
 
+		void SetFilledNotNull();
+
 		void CopyTo(IComponentData target);
 
 		void SetClean();
