@@ -145,6 +145,19 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Example
 			return Schedule("Recalculate Risk - " + oRecalculation.RecalculateRiskKey, "Welririx.AssetManagement.Risk.Mgmt.RecalculateRisk", oRecalculation.RecalculateRiskKey);
 		}
 
+		/// <summary>Stores a risk history of the sample's asset group and returns the schedule whose task runs it.</summary>
+		public static ISchedule StoreHistory()
+		{
+			RiskHistory oHistory = new RiskHistory();
+			oHistory.Name = "Year end";
+			oHistory.EffectiveDate = new DateTime(2024, 1, 31);
+			RiskHistoryAssetGroup oGroup = new RiskHistoryAssetGroup();
+			oGroup.AssetGroup = new AssetGroup { GroupKey = GroupKey };
+			oHistory.AssetGroups.Add(oGroup);
+			Check(oHistory.Add());
+			return Schedule("Risk History - " + oHistory.RiskHistoryKey, "Welririx.AssetManagement.Risk.Mgmt.RiskHistory", oHistory.RiskHistoryKey);
+		}
+
 		/// <summary>Stores a batch task that runs the component of the moniker for a record's key, and its schedule.</summary>
 		public static ISchedule Schedule(string sTaskName, string sMoniker, int iKey)
 		{

@@ -32,11 +32,10 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             DBOperativeCollection dbOpCol = new DBOperativeCollection();
             if (iHistoryKey != 0)
             {
-                dbOpCol.Add(new IDOperativeByCommonID("AssetManagement.Risk.Mgmt", "RiskHistoryEvent.RiskHistoryKey", ComparisonOperator.Equals, iHistoryKey));
+                dbOpCol.Add(new IDOperativeByCommonID("AssetManagement.Risk.Mgmt", "RiskHistoryEvent.RiskHistory.RiskHistoryKey", ComparisonOperator.Equals, iHistoryKey));
             }
-            // The range filter is applied only when both bounds are non-zero, so a range starting
-            // at 0 ft is not filtered.
-            if (dDistFromFt != 0 && dDistToFt != 0)
+            // The range filter is applied whenever a span is given; 0 to 0 ft means no span.
+            if (dDistFromFt != 0 || dDistToFt != 0)
             {
                 // Overlap test: an event is kept when it starts at or before the range end and
                 // ends at or after the range start, e.g. event 50–150 matches range 100–200.

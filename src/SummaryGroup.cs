@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 				}
 			}
 			foreach (ISummaryGroupMatrix oCell in oCells.Values)
-				result += oCell.Add();
+				this.MatrixItems.Add(oCell);
 
 			this.TotalNumberOfAssets = oAssets.Count;
 			this.IgnoreAssetCount = nIgnored;
@@ -111,6 +111,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			this.NewestAssetRecalculationDate = dtNewest;
 			this.OldestAssetRecalculationDate = dtOldest;
 			this.LastCompileDate = DateTime.Now;
+			// Saves the group's figures and, with them, its new matrix rows.
 			result += this.Update();
 			return result;
 		}
