@@ -134,6 +134,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			// A fresh component is used so that this object's loaded data is left untouched by the
 			// lookup.
 			oAssetRisk.Asset.AssetKey = iAssetKey;
+			oAssetRisk.RiskBook = this.RiskBook;
 			result = oAssetRisk.LoadByID();
 			// Any result other than no data found counts as existing, so a failed load also blocks
 			// the add.
@@ -146,6 +147,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			bool blnExist = false;
             IAssetRisk oAssetRisk = (IAssetRisk)ServerApplication.NewComponent(m_COMPONENT_ASSETRISK, UserInfo);
 			oAssetRisk.Asset.AssetKey = iAssetKey;
+			oAssetRisk.RiskBook = this.RiskBook;
 			result = oAssetRisk.LoadByID();
 			// A duplicate is reported only when the load succeeded, found a row and that row has a
 			// different key; a failed load reports no duplicate.

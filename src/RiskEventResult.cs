@@ -53,8 +53,8 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             Result result = Result.Success;
 
             DBOperativeCollection dBOperativeCollection = new DBOperativeCollection();
-            // Filters on the parent RiskEvent key qualified with this component's moniker, so Load
-            // returns the result rows for that one risk event.
+            // Filters on the parent RiskEvent key, so Load returns the result rows for that one risk
+            // event.
             dBOperativeCollection.Add(new IDOperativeByCommonID("AssetManagement.Risk.Mgmt", "RiskEventResult.RiskEvent.RiskEventKey", ComparisonOperator.Equals, iRiskEventKey));
             // The load outcome is added to the starting success result rather than replacing it.
             result += Load(dBOperativeCollection);

@@ -44,44 +44,13 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 
 		#region Public Methods
 		/// <summary>
-		/// Saves the history event with its CoFs and mitigations in one transaction.
+		/// Saves the history event with its CoFs and mitigations; the history's own run holds the
+		/// transaction.
 		/// </summary>
 		public override Result Add()
 		{
-			return Save("A_1157_9271", AddInternal, 2031L);
-		}
-
-		public override Result Update()
-		{
-			return Save("U_1157_9271", UpdateInternal, 2032L);
-		}
-
-		/// <summary>
-		/// Deletes the history event with its CoFs and mitigations.
-		/// </summary>
-		public override Result Delete()
-		{
-			return Save("D_1157_9271", DeleteInternal, 2033L);
-		}
-
-		private Result Save(string sTag, Func<Result> fnSave, long lExceptionCode)
-		{
 			this.ProcessCollectionsRecursively = true;
-			Result result = BeginTransaction(sTag);
-			if (result.IsSuccess)
-			{
-				try
-				{
-					result = fnSave();
-					result = result.IsSuccess ? CommitTransaction(sTag) : result + RollBackTransaction(sTag);
-				}
-				catch (Exception ex)
-				{
-					result += RollBackTransaction(sTag);
-					result += new Result(lExceptionCode, ResultSeverity.Error, ex);
-				}
-			}
-			return result;
+			return base.Add();
 		}
 		#endregion
 	}

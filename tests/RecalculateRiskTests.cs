@@ -122,6 +122,27 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void EachRiskBookKeepsItsOwnRows()
+		{
+			Sample.Store();
+			RecalculateRiskCriteria oCriterion = new RecalculateRiskCriteria();
+			oCriterion.Asset = new Asset { AssetKey = Sample.AssetKey };
+			AssertSuccess(Temporary(RiskCalculationType.Asset, oCriterion).CalculateRisk());
+			RiskBook oScenario = new RiskBook();
+			oScenario.Name = "Scenario B";
+			AssertSuccess(oScenario.Add());
+			AssertSuccess(Temporary(RiskCalculationType.Asset, oCriterion).CalculateRisk(oScenario));
+
+			AssetRiskCollection oRows = new AssetRiskCollection();
+			AssertSuccess(oRows.Load());
+			Assert.Equal(2, oRows.Count);
+			RiskEventCollection oEvents = new RiskEventCollection();
+			oEvents.RiskBook = oScenario.RiskBookKey;
+			AssertSuccess(oEvents.Load());
+			Assert.Single(oEvents);
+		}
+
+		[Fact]
 		public void EachSelectionTypeReachesItsAssets()
 		{
 			Sample.Store();
