@@ -1,5 +1,5 @@
 // Stand-in for the platform's component error codes.
-namespace Welririx.Core.Business
+namespace Welririx.Core.Data
 {
 	public static class ComponentErrorCodes
 	{
