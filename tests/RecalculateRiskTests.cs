@@ -122,6 +122,30 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void AFailingEventLeavesTheAssetIncomplete()
+		{
+			Sample.Store();
+			PoFTypeCollection oPoFTypes = new PoFTypeCollection();
+			AssertSuccess(oPoFTypes.Load());
+			foreach (PoFType oPoFType in oPoFTypes)
+			{
+				oPoFType.Method = RiskPoFTypeMethod.Formula;
+				oPoFType.Formula = PoFTypeTests.Handler(7201, "Nothing registered", "POFTUnregistered");
+				AssertSuccess(oPoFType.Update());
+			}
+			RecalculateRiskCriteria oCriterion = new RecalculateRiskCriteria();
+			oCriterion.Asset = new Asset { AssetKey = Sample.AssetKey };
+			RecalculateRisk oRecalculation = Temporary(RiskCalculationType.Asset, oCriterion);
+			oRecalculation.CalculateRisk();
+
+			Assert.Equal(1, oRecalculation.AssetFailCount);
+			AssetRisk oRisk = new AssetRisk();
+			AssertSuccess(oRisk.Load(Sample.AssetKey));
+			Assert.False(oRisk.Completed);
+			Assert.NotEqual("", oRisk.ErrorMessage);
+		}
+
+		[Fact]
 		public void EachRiskBookKeepsItsOwnRows()
 		{
 			Sample.Store();
@@ -199,10 +223,17 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			RecalculateRisk oRecalculation = new RecalculateRisk();
 			oRecalculation.Name = "Mains";
 			AssertFailure(oRecalculation.Add(), Text("RecalRiskSelectionRequired", oRecalculation));
-			oRecalculation.SelectionType = RiskCalculationType.AssetGroup;
 			oRecalculation.RecalculateRiskCriterias.Add(new RecalculateRiskCriteria());
-			AssertFailure(oRecalculation.ValidateData(), Text("RecalRiskAssetGroupRequired", oRecalculation));
+			RiskCalculationType[] aeTypes = { RiskCalculationType.Asset, RiskCalculationType.AssetType, RiskCalculationType.RiskEventType,
+				RiskCalculationType.SummaryGroup, RiskCalculationType.AssetGroup };
+			string[] asKeys = { "RecalRiskAssetRequired", "RecalRiskAssetTypeRequired", "RecalRiskEventTypeRequired", "RecalRiskSummaryGroupRequired", "RecalRiskAssetGroupRequired" };
+			for (int i = 0; i < aeTypes.Length; i++)
+			{
+				oRecalculation.SelectionType = aeTypes[i];
+				AssertFailure(oRecalculation.ValidateData(), Text(asKeys[i], oRecalculation));
+			}
 			AssertSuccess(oRecalculation.Add());
+			Assert.Empty(oRecalculation.RecalculateRiskCriterias);
 			RecalculateRisk oOther = new RecalculateRisk();
 			oOther.Name = "Other";
 			oOther.SelectionType = RiskCalculationType.Asset;

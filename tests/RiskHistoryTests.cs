@@ -66,6 +66,37 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void APartialItemCopiesTheEventsOfItsSpanEachTime()
+		{
+			AssertSuccess(new RecalculateRisk().Run(new WelririxBatchTask(Sample.Store())));
+			RiskHistory oHistory = new RiskHistory();
+			oHistory.Name = "First mile";
+			foreach (string sName in new string[] { "North", "South" })
+			{
+				AssetGroup oGroup = new AssetGroup();
+				oGroup.Name = sName;
+				AssertSuccess(oGroup.Add());
+				AssetGroupItem oItem = new AssetGroupItem();
+				oItem.AssetGroup = oGroup;
+				oItem.Asset = new Asset { AssetKey = Sample.AssetKey };
+				oItem.FeetToEntity = 5280;
+				AssertSuccess(oItem.Add());
+				RiskHistoryAssetGroup oLink = new RiskHistoryAssetGroup();
+				oLink.AssetGroup = oGroup;
+				oHistory.AssetGroups.Add(oLink);
+			}
+			AssertSuccess(oHistory.Add());
+			AssertSuccess(oHistory.SaveToHistory(DateTime.Today));
+
+			RiskHistoryAssetCollection oAssets = new RiskHistoryAssetCollection();
+			AssertSuccess(oAssets.Load());
+			Assert.Single(oAssets);
+			RiskHistoryEventCollection oEvents = new RiskHistoryEventCollection();
+			AssertSuccess(oEvents.Load(oHistory.RiskHistoryKey, 0, 0));
+			Assert.Equal(2, oEvents.Count);
+		}
+
+		[Fact]
 		public void SnapshotOneAssetOrOneEvent()
 		{
 			Snapshot();
