@@ -8,7 +8,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.BatchProcessing
 {
 	[Serializable]
-	public class Schedule : BatchRecord, ISchedule
+	public class Schedule : StoredRecord, ISchedule
 	{
 		private readonly ScheduleData _scheduleData = new ScheduleData();
 		private ITask _task;
@@ -69,7 +69,7 @@ namespace Welririx.Core.BatchProcessing
 
 		private static SchemaTable DescribeSchedule()
 		{
-			SchemaTable oTable = Describe("SCHEDULE", "Schedule", "SCHEDULEKEY", "ScheduleKey", "I", "TASKKEY", "Task", "I");
+			SchemaTable oTable = Describe("Core.BatchProcessing", "SCHEDULE", "Schedule", "SCHEDULEKEY", "ScheduleKey", "I", "TASKKEY", "Task", "I");
 			oTable.Columns["TASKKEY"].FKeyAsCommonID = "Core.BatchProcessing.Task";
 			return oTable;
 		}

@@ -7,7 +7,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.BatchProcessing
 {
 	[Serializable]
-	public class Server : BatchRecord, IServer
+	public class Server : StoredRecord, IServer
 	{
 		private readonly ServerData _serverData = new ServerData();
 
@@ -26,7 +26,7 @@ namespace Welririx.Core.BatchProcessing
 			get { return _serverData; }
 		}
 
-		private static readonly SchemaTable Schema = Describe("SERVER", "Server", "SERVERKEY", "ServerKey", "I", "SERVERNAME", "ServerName", "V");
+		private static readonly SchemaTable Schema = Describe("Core.BatchProcessing", "SERVER", "Server", "SERVERKEY", "ServerKey", "I", "SERVERNAME", "ServerName", "V");
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{

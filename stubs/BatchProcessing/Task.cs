@@ -7,7 +7,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.BatchProcessing
 {
 	[Serializable]
-	public class Task : BatchRecord, ITask
+	public class Task : StoredRecord, ITask
 	{
 		private readonly TaskData _taskData = new TaskData();
 
@@ -50,7 +50,7 @@ namespace Welririx.Core.BatchProcessing
 			get { return _taskData; }
 		}
 
-		internal static SchemaTable Schema = Describe("TASK", "Task", "TASKKEY", "TaskKey", "I", "TASKNAME", "TaskName", "V",
+		internal static SchemaTable Schema = Describe("Core.BatchProcessing", "TASK", "Task", "TASKKEY", "TaskKey", "I", "TASKNAME", "TaskName", "V",
 			"TASKTYPE", "TaskType", "V", "MONIKER", "Moniker", "V", "CONDITION", "Condition", "V");
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -7,30 +7,19 @@ using Welririx.Core.Data;
 namespace Welririx.Core
 {
 	[Serializable]
-	public class EventHandler : Component, IEventHandler
+	public class EventHandler : StoredRecord, IEventHandler
 	{
-		private static SchemaTable m_SchemaTable;
-
 		private readonly EventHandlerData _eventHandlerData = new EventHandlerData();
 
-		public EventHandler()
+		public EventHandler() : base("EVENTHANDLER", "HANDLERKEY")
 		{
-			m_sTableName = "EVENTHANDLER";
-			KeyColumns.Add(new DBRef(m_sTableName, "HANDLERKEY"));
 			IDColumns.Add(new DBRef(m_sTableName, "HANDLERDISPLAYNAME"));
 		}
 
 		public int HandlerKey
 		{
 			get { return _eventHandlerData.HANDLERKEY; }
-			set
-			{
-				if (_eventHandlerData.HANDLERKEY != value)
-				{
-					IsLoaded = false;
-				}
-				Set("HANDLERKEY", value);
-			}
+			set { Set("HANDLERKEY", value); }
 		}
 
 		public string HandlerDisplayName
@@ -62,54 +51,13 @@ namespace Welririx.Core
 			get { return _eventHandlerData; }
 		}
 
-		private object Get(string sColumn)
-		{
-			if (CanAutoLoad(sColumn))
-			{
-				LoadByKey();
-			}
-			return _eventHandlerData.GetValue(sColumn);
-		}
-
-		private void Set(string sColumn, object value)
-		{
-			if (sColumn != "HANDLERKEY" && CanAutoLoad(sColumn))
-			{
-				LoadByKey();
-			}
-			_eventHandlerData.SetDirty(sColumn);
-			_eventHandlerData.SetValue(sColumn, value);
-		}
+		private static readonly SchemaTable Schema = Describe("Core", "EVENTHANDLER", "EventHandler", "HANDLERKEY", "HandlerKey", "I",
+			"HANDLERDISPLAYNAME", "HandlerDisplayName", "V", "METHODNAME", "MethodName", "V", "EVENTKEY", "Event", "I");
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			if (m_SchemaTable == null)
-			{
-				SchemaTable oSchema = new SchemaTable();
-				oSchema.Name = "EVENTHANDLER";
-				oSchema.CommonID = "EventHandler";
-				oSchema.ProductFamily = "Core";
-				oSchema.Moniker = "Welririx.Core.EventHandler";
-				oSchema.HasNullRec = true;
-				AddColumn(oSchema, "HANDLERKEY", "HandlerKey", "I");
-				AddColumn(oSchema, "HANDLERDISPLAYNAME", "HandlerDisplayName", "V");
-				AddColumn(oSchema, "METHODNAME", "MethodName", "V");
-				AddColumn(oSchema, "EVENTKEY", "Event", "I");
-				oSchema.PrimaryKeyColl.Add("HANDLERKEY");
-				m_SchemaTable = oSchema;
-			}
-			oTable = m_SchemaTable;
+			oTable = Schema;
 			return Result.Success;
-		}
-
-		private static void AddColumn(SchemaTable oTable, string sName, string sCommonID, string sDataType)
-		{
-			SchemaColumn oColumn = new SchemaColumn();
-			oColumn.Name = sName;
-			oColumn.CommonID = sCommonID;
-			oColumn.DataType = sDataType;
-			oColumn.ParentObject = oTable;
-			oTable.Columns.Add(sName, oColumn);
 		}
 
 		[Serializable]

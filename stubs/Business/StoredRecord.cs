@@ -1,15 +1,14 @@
-// Stand-in helper for the batch manager's stored records (Task, Schedule, Server): reads and
-// writes columns by name and describes a table of the "Core.BatchProcessing" family.
+// Stand-in helper for the platform's own small stored records (the event handler and the batch
+// manager's Task, Schedule and Server): reads and writes columns by name and describes their table.
 using System;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-namespace Welririx.Core.BatchProcessing
+namespace Welririx.Core.Business
 {
 	[Serializable]
-	public abstract class BatchRecord : Component
+	public abstract class StoredRecord : Component
 	{
-		protected BatchRecord(string sTableName, string sKeyColumn)
+		protected StoredRecord(string sTableName, string sKeyColumn)
 		{
 			m_sTableName = sTableName;
 			KeyColumns.Add(new DBRef(m_sTableName, sKeyColumn));
@@ -38,14 +37,14 @@ namespace Welririx.Core.BatchProcessing
 			UnderlyingDataStore.SetValue(sColumn, value);
 		}
 
-		/// <summary>Describes the table: its name and common ID, then (column, common ID, data type) triples, the key first.</summary>
-		protected static SchemaTable Describe(string sTableName, string sCommonID, params string[] columns)
+		/// <summary>Describes the table: its family, name and common ID, then (column, common ID, data type) triples, the key first.</summary>
+		protected static SchemaTable Describe(string sFamily, string sTableName, string sCommonID, params string[] columns)
 		{
 			SchemaTable oTable = new SchemaTable();
 			oTable.Name = sTableName;
 			oTable.CommonID = sCommonID;
-			oTable.ProductFamily = "Core.BatchProcessing";
-			oTable.Moniker = "Welririx.Core.BatchProcessing." + sCommonID;
+			oTable.ProductFamily = sFamily;
+			oTable.Moniker = "Welririx." + sFamily + "." + sCommonID;
 			oTable.HasNullRec = true;
 			for (int i = 0; i < columns.Length; i += 3)
 			{
