@@ -85,7 +85,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 					if (!oCells.TryGetValue(sCell, out oCell))
 					{
 						oCell = ServerApplication.NewComponent<ISummaryGroupMatrix>();
-						oCell.SummaryGroup = this;
 						oCell.Criticality = oHistory.HighestCriticality;
 						oCell.PoFDescription = oHistory.HighestPoF;
 						oCells.Add(sCell, oCell);
