@@ -240,10 +240,17 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			AssertSuccess(oOther.Add());
 
 			ISchedule oOwn = Sample.Schedule("Recalculate Risk - " + oRecalculation.RecalculateRiskKey, Moniker, oRecalculation.RecalculateRiskKey);
+			Schedule[] aoEntries = { new Schedule(), new Schedule(), new Schedule() };
+			foreach (Schedule oEntry in aoEntries)
+			{
+				oEntry.Task = oOwn.Task;
+				AssertSuccess(oEntry.Add());
+			}
 			Sample.Schedule("Recalculate Risk - " + oRecalculation.RecalculateRiskKey, Moniker, oOther.RecalculateRiskKey);
 			AssertSuccess(oRecalculation.Delete());
 			Assert.False(oOwn.CheckInDatabase().IsSuccess);
 			Assert.False(oOwn.Task.CheckInDatabase().IsSuccess);
+			Assert.All(aoEntries, oEntry => Assert.False(oEntry.CheckInDatabase().IsSuccess));
 			TaskCollection oTasks = new TaskCollection();
 			AssertSuccess(oTasks.Load());
 			Assert.Single(oTasks);

@@ -12,6 +12,8 @@ namespace Welririx.Core.BatchProcessing
 	{
 		private readonly ScheduleData _scheduleData = new ScheduleData();
 		private ITask _task;
+		private List<IComponent> _others;
+		private int _othersOf;
 
 		public Schedule() : base("SCHEDULE", "SCHEDULEKEY")
 		{
@@ -42,21 +44,26 @@ namespace Welririx.Core.BatchProcessing
 			}
 		}
 
+		/// <summary>Read once for each loaded schedule, so that deleting the entries one by one walks a fixed list.</summary>
 		IList<IComponent> ISchedule.Schedule
 		{
 			get
 			{
-				List<IComponent> oOthers = new List<IComponent>();
-				ComponentCollection oAll = new ScheduleCollection();
-				DBOperativeCollection oFilter = new DBOperativeCollection();
-				oFilter.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Schedule.Task.TaskKey", ComparisonOperator.Equal, Task.TaskKey));
-				oFilter.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Schedule.ScheduleKey", ComparisonOperator.NotEquals, ScheduleKey));
-				oAll.Load(oFilter);
-				foreach (IComponent oOther in oAll)
+				if (_others == null || _othersOf != ScheduleKey)
 				{
-					oOthers.Add(oOther);
+					_others = new List<IComponent>();
+					_othersOf = ScheduleKey;
+					ComponentCollection oAll = new ScheduleCollection();
+					DBOperativeCollection oFilter = new DBOperativeCollection();
+					oFilter.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Schedule.Task.TaskKey", ComparisonOperator.Equal, Task.TaskKey));
+					oFilter.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Schedule.ScheduleKey", ComparisonOperator.NotEquals, ScheduleKey));
+					oAll.Load(oFilter);
+					foreach (IComponent oOther in oAll)
+					{
+						_others.Add(oOther);
+					}
 				}
-				return oOthers;
+				return _others;
 			}
 		}
 
