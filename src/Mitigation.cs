@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             DBOperativeCollection cols = new DBOperativeCollection();
             if (component != null)
             {
-                cols.Add(new IDOperativeByCommonID("AssetManagement.Risk.Mgmt", "RiskEventType.Mitigation.MitigationKey", ComparisonOperator.EqualTo, this.MitigationKey));
+                cols.Add(new IDOperativeByCommonID("AssetManagement.Risk.Mgmt", "RiskEventType.Mitigations.Mitigation.MitigationKey", ComparisonOperator.EqualTo, this.MitigationKey));
                 component.Load(cols);
             }
             return component;

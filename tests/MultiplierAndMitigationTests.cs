@@ -340,6 +340,21 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void ListTheEventTypesThatUseAMitigation()
+		{
+			Example.Sample.Store();
+			MitigationCollection oMitigations = new MitigationCollection();
+			AssertSuccess(oMitigations.Load());
+			foreach (Mitigation oFence in oMitigations)
+			{
+				Assert.Single(oFence.GetAssociatedRiskEventTypes());
+			}
+			Mitigation oUnused = Mit("Unused", RiskMitigationMethod.Value, 1);
+			AssertSuccess(oUnused.Add());
+			Assert.Empty(oUnused.GetAssociatedRiskEventTypes());
+		}
+
+		[Fact]
 		public void ComputeAMitigationValue()
 		{
 			ServerApplication.RegisterSpecificEvent("MITLength", aoArgs => ((IAssetSegment)aoArgs[0]).DistToFt / 100);

@@ -193,6 +193,59 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void AGroupRecalculationKeepsTheMitigationsOfEachEvent()
+		{
+			Sample.Store();
+			Asset oSecond = new Asset();
+			oSecond.AssetKey = Sample.AssetKey + 1;
+			oSecond.AssetType = new AssetType { AssetTypeKey = 20 };
+			AssertSuccess(oSecond.Add());
+			AssetGroupItem oItem = new AssetGroupItem();
+			oItem.AssetGroup = new AssetGroup { GroupKey = Sample.GroupKey };
+			oItem.Asset = oSecond;
+			AssertSuccess(oItem.Add());
+			RecalculateRiskCriteria oCriterion = new RecalculateRiskCriteria();
+			oCriterion.AssetGroup = new AssetGroup { GroupKey = Sample.GroupKey };
+			AssertSuccess(Temporary(RiskCalculationType.AssetGroup, oCriterion).CalculateRisk());
+
+			RiskEventCollection oEvents = new RiskEventCollection();
+			AssertSuccess(oEvents.Load());
+			Assert.Equal(2, oEvents.Count);
+			foreach (RiskEvent oEvent in oEvents)
+			{
+				Assert.Single(oEvent.Mitigations);
+			}
+		}
+
+		[Fact]
+		public void AnEventTypeThatGainedACoFLineIsRecalculated()
+		{
+			Sample.Store();
+			RecalculateRiskCriteria oCriterion = new RecalculateRiskCriteria();
+			oCriterion.Asset = new Asset { AssetKey = Sample.AssetKey };
+			AssertSuccess(Temporary(RiskCalculationType.Asset, oCriterion).CalculateRisk());
+			CoFType oNoise = new CoFType();
+			oNoise.Name = "Noise";
+			oNoise.Method = RiskCoFTypeMethod.Rating;
+			CoFTypeItem oLoud = new CoFTypeItem();
+			oLoud.Name = "Loud";
+			oLoud.Value = 4;
+			oNoise.CoFTypeItems.Add(oLoud);
+			AssertSuccess(oNoise.Add());
+			RiskEventTypeCoF oLine = new RiskEventTypeCoF();
+			oLine.RiskEventType = EventType();
+			oLine.CoFType = oNoise;
+			oLine.CoFItem = oLoud;
+			AssertSuccess(oLine.Add());
+
+			AssertSuccess(Temporary(RiskCalculationType.Asset, oCriterion).CalculateRisk());
+			Assert.Equal(12, OnlyResult().TotalCoF);
+			RiskEventCoFCollection oLines = new RiskEventCoFCollection();
+			AssertSuccess(oLines.Load());
+			Assert.Equal(2, oLines.Count);
+		}
+
+		[Fact]
 		public void AMitigationWhoseValueFailsIsSkipped()
 		{
 			Sample.Store();

@@ -97,6 +97,19 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void AHistoryRefusedBeforeItsDateLeavesNothingToRead()
+		{
+			AssertSuccess(new RecalculateRisk().Run(new WelririxBatchTask(Sample.Store())));
+			ISchedule oSchedule = Sample.StoreHistory();
+			RiskHistory oHistory = new RiskHistory();
+			oHistory.RiskHistoryKey = Convert.ToInt32(oSchedule.Task.Condition);
+			oHistory.EffectiveDate = DateTime.Today.AddMonths(1);
+			AssertSuccess(oHistory.Update());
+			AssertFailure(new RiskHistory().Run(new WelririxBatchTask(oSchedule)), Text("Component_ErrorNotEffective", oHistory).Replace("{0}", "RiskHistory"));
+			Assert.True(new RiskHistoryAsset().Load(Sample.AssetKey, oHistory.RiskHistoryKey).IsNoDataFound);
+		}
+
+		[Fact]
 		public void SnapshotOneAssetOrOneEvent()
 		{
 			Snapshot();

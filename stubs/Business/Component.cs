@@ -526,7 +526,7 @@ namespace Welririx.Core.Business
 			if (child is ComponentCollection)
 			{
 				// The items of a stored component are loaded when first used; a new one has none.
-				((ComponentCollection)child).LoadOnFirstUse(KeyValue > 1);
+				((ComponentCollection)child).LoadOnFirstUse(this);
 			}
 			return new Result(NewChildCode, ResultSeverity.Info, "");
 		}
@@ -565,6 +565,8 @@ namespace Welririx.Core.Business
 
 		protected Result RollBackTransaction(string tag)
 		{
+			// Tables made inside the transaction go with it, so they are looked up again.
+			Database.ForgetTables();
 			return RunTransactionStatement("ROLLBACK TO " + tag + "; RELEASE " + tag);
 		}
 

@@ -16,6 +16,7 @@ namespace Welririx.Core.Business
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 		private bool m_bLoadOnUse;
+		private Component m_Owner;
 
 		/// <summary>The key of the message for a value of the wrong type.</summary>
 		protected const string RESULT_ERROR_INVALID = "Component_ErrorInvalidValue";
@@ -81,6 +82,13 @@ namespace Welririx.Core.Business
 		{
 			SchemaTable oTable = PrepareTable();
 			m_Items.Clear();
+			if (m_Owner != null && m_Owner.KeyValue <= 1)
+			{
+				// The child collection of a component that has no key yet has no stored items.
+				m_bIsLoaded = true;
+				IsLoaded = true;
+				return Result.Success;
+			}
 			string sKey = Database.KeyColumn(oTable);
 			DBOperativeCollection oWhere = new DBOperativeCollection();
 			foreach (DBOperativeCollection oTerms in new DBOperativeCollection[] { operatives, where })
@@ -124,10 +132,11 @@ namespace Welririx.Core.Business
 		#endregion
 
 		/// <summary>A child collection of a component loads its stored items when it is first used.</summary>
-		internal void LoadOnFirstUse(bool bStored)
+		internal void LoadOnFirstUse(Component owner)
 		{
-			m_bLoadOnUse = bStored;
-			m_bIsLoaded = !bStored;
+			m_Owner = owner;
+			m_bLoadOnUse = owner.KeyValue > 1;
+			m_bIsLoaded = !m_bLoadOnUse;
 		}
 
 		private void LoadIfUnused()
@@ -148,6 +157,14 @@ namespace Welririx.Core.Business
 			if (oItem != null)
 			{
 				oItem.Parent = this;
+				// An item without a parent key takes the key that links the collection to its parent.
+				foreach (DBParentLinkage oLinkage in ParentLinkages)
+				{
+					if (!UnderlyingDataStore.IsNull(oLinkage.ChildColumn) && oItem.UnderlyingDataStore.IsNull(oLinkage.ChildColumn))
+					{
+						oItem.UnderlyingDataStore.SetValue(oLinkage.ChildColumn, UnderlyingDataStore.GetValue(oLinkage.ChildColumn));
+					}
+				}
 			}
 			return Result.Success;
 		}

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 using System.Text;
 using Microsoft.Data.Sqlite;
 using Welririx.Core.Business;
@@ -104,6 +105,11 @@ namespace Welririx.Core.Data
 			return null;
 		}
 
+		internal static void ForgetTables()
+		{
+			s_Tables.Clear();
+		}
+
 		/// <summary>Makes the table if this database does not have it yet; true when it was made now.</summary>
 		internal static bool EnsureTable(SchemaTable oTable)
 		{
@@ -201,6 +207,26 @@ namespace Welririx.Core.Data
 			return null;
 		}
 
+		/// <summary>
+		/// The table of the child collection that a name which is no column names, as the generated
+		/// GetTableNameOfChildCollection of the table's component gives it; null when there is none.
+		/// </summary>
+		private static SchemaTable FindChildTable(SchemaTable oTable, string sName)
+		{
+			foreach (SchemaColumn oColumn in oTable.Columns.Values)
+			{
+				if (string.Equals(oColumn.CommonID, sName, StringComparison.OrdinalIgnoreCase) || string.Equals(oColumn.Name, sName, StringComparison.OrdinalIgnoreCase))
+				{
+					return null;
+				}
+			}
+			object oComponent = ServerApplication.NewComponent("Welririx." + oTable.ProductFamily + "." + oTable.CommonID, null);
+			MethodInfo oMethod = oComponent == null ? null : oComponent.GetType().GetMethod("GetTableNameOfChildCollection",
+				BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, new Type[] { typeof(string) }, null);
+			string sChild = oMethod == null ? null : oMethod.Invoke(null, new object[] { sName }) as string;
+			return string.IsNullOrEmpty(sChild) ? null : FindSchema(sChild);
+		}
+
 		/// <summary>The SQL condition of one filter term, its path resolved from the given table.</summary>
 		internal static string Condition(SchemaTable oTable, IDOperativeByCommonID oTerm, SqliteCommand oCommand)
 		{
@@ -215,6 +241,21 @@ namespace Welririx.Core.Data
 			if (oColumn != null)
 			{
 				return Compare(oColumn.Name, oTerm.Comparison, oTerm.Value, oCommand);
+			}
+			SchemaTable oChild = iIndex < asPath.Length - 1 ? FindChildTable(oTable, asPath[iIndex]) : null;
+			if (oChild != null)
+			{
+				// A child collection's items link back to the table's key.
+				SchemaColumn oLink = null;
+				foreach (SchemaColumn oChildColumn in oChild.Columns.Values)
+				{
+					if (oLink == null && string.Equals(oChildColumn.FKeyAsCommonID, oTable.ProductFamily + "." + oTable.CommonID, StringComparison.OrdinalIgnoreCase))
+					{
+						oLink = oChildColumn;
+					}
+				}
+				return KeyColumn(oTable) + " IN (SELECT " + oLink.Name + " FROM " + oChild.Name + " WHERE "
+					+ Condition(oChild, asPath, iIndex + 1, oTerm, oCommand) + ")";
 			}
 			oColumn = FindColumn(oTable, asPath[iIndex]);
 			if (iIndex == asPath.Length - 1)
