@@ -180,6 +180,17 @@ namespace Welririx.Core.Data
 
 		private static SchemaColumn FindColumn(SchemaTable oTable, string sCommonID)
 		{
+			SchemaColumn oColumn = LookUpColumn(oTable, sCommonID);
+			if (oColumn == null)
+			{
+				throw new ArgumentException("Unknown common ID " + sCommonID + " in table " + oTable.Name);
+			}
+			return oColumn;
+		}
+
+		/// <summary>The column of a common ID, or else of that name; null when there is none.</summary>
+		private static SchemaColumn LookUpColumn(SchemaTable oTable, string sCommonID)
+		{
 			foreach (SchemaColumn oColumn in oTable.Columns.Values)
 			{
 				if (string.Equals(oColumn.CommonID, sCommonID, StringComparison.OrdinalIgnoreCase))
@@ -188,11 +199,8 @@ namespace Welririx.Core.Data
 				}
 			}
 			SchemaColumn oByName;
-			if (oTable.Columns.TryGetValue(sCommonID, out oByName))
-			{
-				return oByName;
-			}
-			throw new ArgumentException("Unknown common ID " + sCommonID + " in table " + oTable.Name);
+			oTable.Columns.TryGetValue(sCommonID, out oByName);
+			return oByName;
 		}
 
 		private static SchemaColumn FindDottedColumn(SchemaTable oTable, string sCommonID)
@@ -208,18 +216,11 @@ namespace Welririx.Core.Data
 		}
 
 		/// <summary>
-		/// The table of the child collection that a name which is no column names, as the generated
-		/// GetTableNameOfChildCollection of the table's component gives it; null when there is none.
+		/// The table of the child collection of that name, as the generated GetTableNameOfChildCollection
+		/// of the table's component gives it; null when there is none.
 		/// </summary>
 		private static SchemaTable FindChildTable(SchemaTable oTable, string sName)
 		{
-			foreach (SchemaColumn oColumn in oTable.Columns.Values)
-			{
-				if (string.Equals(oColumn.CommonID, sName, StringComparison.OrdinalIgnoreCase) || string.Equals(oColumn.Name, sName, StringComparison.OrdinalIgnoreCase))
-				{
-					return null;
-				}
-			}
 			object oComponent = ServerApplication.NewComponent("Welririx." + oTable.ProductFamily + "." + oTable.CommonID, null);
 			MethodInfo oMethod = oComponent == null ? null : oComponent.GetType().GetMethod("GetTableNameOfChildCollection",
 				BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, new Type[] { typeof(string) }, null);
@@ -242,7 +243,8 @@ namespace Welririx.Core.Data
 			{
 				return Compare(oColumn.Name, oTerm.Comparison, oTerm.Value, oCommand);
 			}
-			SchemaTable oChild = iIndex < asPath.Length - 1 ? FindChildTable(oTable, asPath[iIndex]) : null;
+			oColumn = LookUpColumn(oTable, asPath[iIndex]);
+			SchemaTable oChild = oColumn == null && iIndex < asPath.Length - 1 ? FindChildTable(oTable, asPath[iIndex]) : null;
 			if (oChild != null)
 			{
 				// A child collection's items link back to the table's key.
@@ -257,7 +259,7 @@ namespace Welririx.Core.Data
 				return KeyColumn(oTable) + " IN (SELECT " + oLink.Name + " FROM " + oChild.Name + " WHERE "
 					+ Condition(oChild, asPath, iIndex + 1, oTerm, oCommand) + ")";
 			}
-			oColumn = FindColumn(oTable, asPath[iIndex]);
+			oColumn = oColumn ?? FindColumn(oTable, asPath[iIndex]);
 			if (iIndex == asPath.Length - 1)
 			{
 				return Compare(oColumn.Name, oTerm.Comparison, oTerm.Value, oCommand);
