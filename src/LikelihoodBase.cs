@@ -806,7 +806,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	    Welririx.Core.Result oRetVal = Welririx.Core.Result.Success;
 	    string sMessage = null;
 	    ILikelihoodCollection oLikelihoodCollection = null;
-		if (Parent != null)
+		if (Parent as ILikelihoodCollection != null)
 		{
 			if (Parent as ILikelihoodCollection != null)
 			{
