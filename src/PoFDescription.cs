@@ -64,9 +64,8 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			string sError = null;
 			IPoFDescriptionCollection oPoFDescriptions = null;
 
-			// A description that belongs to a collection is checked against its siblings; a parent
-			// of any other type leaves the collection null.
-			if (Parent != null)
+			// A description that belongs to a collection is checked against its siblings.
+			if (Parent is IPoFDescriptionCollection)
 			{
 				if (Parent is IPoFDescriptionCollection)
 				{
