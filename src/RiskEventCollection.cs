@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             }
             else
             {
-                MaxRiskCost = -1;
+                MaxRiskCost = 0;
                 foreach (IRiskEvent oRiskEvent in this)
                 {
                     if (oRiskEvent.RiskEventResult.UseResult == true)
@@ -482,9 +482,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             }
             else
             {
-                // The -1 start lets a counted score of 0 replace it. Example: counted scores 0 and
-                // 3 give 3.
-                MaxRiskScore = -1;
+                MaxRiskScore = 0;
                 foreach (IRiskEvent oRiskEvent in this)
                 {
                     if (oRiskEvent.RiskEventResult.UseResult == true)

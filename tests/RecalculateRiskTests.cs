@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			AssetRisk oRisk = new AssetRisk();
 			AssertSuccess(oRisk.Load(Sample.AssetKey));
 			Assert.False(oRisk.UseRisk);
-			Assert.Equal(-1, oRisk.HighestRiskScore);
+			Assert.Equal(0, oRisk.HighestRiskScore);
 			Assert.False(OnlyResult().UseResult);
 		}
 

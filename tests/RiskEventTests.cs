@@ -236,6 +236,12 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			Assert.Equal("Major", oEvents.GetAverageCriticality(null).Name);
 			Assert.Equal("Major", oEvents.GetHighestCriticality().Name);
 			Assert.True(oEvents.GetUseRisk());
+
+			// Events that exist but are not in use give no highest score or cost.
+			RiskEventCollection oUnused = new RiskEventCollection();
+			oUnused.Add(Stored(1003));
+			Assert.Equal(0, oUnused.GetHighestRiskScore());
+			Assert.Equal(0, oUnused.GetHighestRiskCost());
 		}
 	}
 }
