@@ -105,6 +105,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                 {
                     Publish("Error in Recalculate Risk : " + e.Message);
                     result += this.RollBackTransaction(COMMIT_NAME);
+                    result += new Result(ResultKeys.errKeyComponent_UpdateUnHandledException, ResultSeverity.Severe, e);
                 }
 
                 

@@ -107,6 +107,10 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			AssertSuccess(oHistory.Update());
 			AssertFailure(new RiskHistory().Run(new WelririxBatchTask(oSchedule)), Text("Component_ErrorNotEffective", oHistory).Replace("{0}", "RiskHistory"));
 			Assert.True(new RiskHistoryAsset().Load(Sample.AssetKey, oHistory.RiskHistoryKey).IsNoDataFound);
+
+			// A task without a history key fails too.
+			oSchedule.Task.Condition = null;
+			Assert.False(new RiskHistory().Run(new WelririxBatchTask(oSchedule)).IsSuccess);
 		}
 
 		[Fact]
