@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 
             // With a parent collection, duplicates are checked against its members, including
             // edits not yet saved; without one, every stored rating is loaded and checked instead.
-            if (Parent != null)
+            if (Parent is IRiskRatingCollection)
             {
                 if (Parent is IRiskRatingCollection)
                 {
