@@ -52,9 +52,8 @@ protected Result ValidateCoFTypeItem()
     ICoFTypeItemCollection oCoFTypeItemCollection = null;
 
     // When this item is held in a collection, the duplicate check uses that collection as it is in
-    // memory, so unsaved siblings are compared too; if the parent is not a collection the list
-    // stays null.
-    if (this.Parent != null)
+    // memory, so unsaved siblings are compared too.
+    if (this.Parent is ICoFTypeItemCollection)
     {
         if (this.Parent is ICoFTypeItemCollection)
             oCoFTypeItemCollection = (ICoFTypeItemCollection)this.Parent;

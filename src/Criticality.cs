@@ -54,7 +54,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             // When this record sits in a collection, its siblings are checked as they are held in
             // memory. This includes unsaved edits to other members. A standalone record instead
             // loads every stored criticality to compare against.
-            if (this.Parent != null)
+            if (this.Parent is ICriticalityCollection)
             {
                 if (this.Parent is ICriticalityCollection)
                 {
