@@ -55,8 +55,7 @@ protected Result ValidateCoFTypeItem()
     // memory, so unsaved siblings are compared too.
     if (this.Parent is ICoFTypeItemCollection)
     {
-        if (this.Parent is ICoFTypeItemCollection)
-            oCoFTypeItemCollection = (ICoFTypeItemCollection)this.Parent;
+        oCoFTypeItemCollection = (ICoFTypeItemCollection)this.Parent;
     }
     else
     {

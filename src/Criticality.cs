@@ -56,10 +56,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             // loads every stored criticality to compare against.
             if (this.Parent is ICriticalityCollection)
             {
-                if (this.Parent is ICriticalityCollection)
-                {
-                    criticalities = (ICriticalityCollection)this.Parent;
-                }
+                criticalities = (ICriticalityCollection)this.Parent;
             }
             else
             {

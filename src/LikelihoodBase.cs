@@ -808,10 +808,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 	    ILikelihoodCollection oLikelihoodCollection = null;
 		if (Parent as ILikelihoodCollection != null)
 		{
-			if (Parent as ILikelihoodCollection != null)
-			{
-				oLikelihoodCollection = (ILikelihoodCollection)Parent;
-			}
+			oLikelihoodCollection = (ILikelihoodCollection)Parent;
 		}
 		else
 		{

@@ -67,10 +67,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			// A description that belongs to a collection is checked against its siblings.
 			if (Parent is IPoFDescriptionCollection)
 			{
-				if (Parent is IPoFDescriptionCollection)
-				{
-					oPoFDescriptions = (IPoFDescriptionCollection)Parent;
-				}
+				oPoFDescriptions = (IPoFDescriptionCollection)Parent;
 			} // if
 			else
 			{

@@ -54,10 +54,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             // edits not yet saved; without one, every stored rating is loaded and checked instead.
             if (Parent is IRiskRatingCollection)
             {
-                if (Parent is IRiskRatingCollection)
-                {
-                    oRRatingCol = (IRiskRatingCollection)Parent;
-                }
+                oRRatingCol = (IRiskRatingCollection)Parent;
             }
             else
             {
