@@ -233,14 +233,14 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                         oResult += oResult.Add(new Welririx.Core.Result(DataMessages.INVALID_PROPERTIES, ResultSeverity.Error, sErrorMsg));
                         return oResult;
                     }
-                    // The formula is resolved by its handler display name. Handlers whose
-                    // MethodName is "COFM" are excluded from the match.
+                    // The formula is resolved by its handler display name, among the handlers
+                    // whose MethodName holds "COFM".
                     if (Formula.HandlerDisplayName != "")
                     {
                         oObj = (IEventHandler)Welririx.Core.ServerApplication.NewComponent("Welririx.Core.EventHandler", this.UserInfo);
                         oWhereClause = new DBOperativeCollection();
                         oWhereClause.Add(new IDOperativeByCommonID("Core", "EventHandler.HandlerDisplayName", ComparisonOperator.Equals, Formula.HandlerDisplayName));
-                        oWhereClause.Add(new IDOperativeByCommonID("Core", "EventHandler.MethodName", ComparisonOperator.NotEquals, "COFM"));
+                        oWhereClause.Add(new IDOperativeByCommonID("Core", "EventHandler.MethodName", ComparisonOperator.Like, "COFM"));
                         oResult += oObj.Load(oWhereClause);
                         if (oResult.IsSuccess)
                         {

@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			AssertFailure(CoFM("Flow", RiskCoFMultiplierMethod.None, 1).Add(), Text("CoFMMethodRequired", oTraffic));
 			CoFMultiplier oFlow = CoFM("Flow", RiskCoFMultiplierMethod.Formula, 0);
 			AssertFailure(oFlow.Add(), Text("CoFMFormulaRequired", oTraffic));
-			oFlow.Formula = PoFTypeTests.Handler(7001, "Bare", "COFM");
+			oFlow.Formula = PoFTypeTests.Handler(7001, "Age", "POFTAge");
 			AssertFailure(oFlow.Add(), Text("CoFMFormulaInvalid", oTraffic));
 			oFlow.Formula = PoFTypeTests.Handler(7002, "Flow factor", "COFMFlow");
 			AssertSuccess(oFlow.Add());
