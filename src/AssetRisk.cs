@@ -119,9 +119,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 			oRiskHistoryAsset.TotalRiskScore = this.TotalRiskScore;
 			oRiskHistoryAsset.RiskHistory = oRiskHistory;
 			oRiskHistoryAsset.UseRisk = this.UseRisk;
-			// This overrides the Completed value copied above, so every history snapshot is stored
-			// as completed whatever the state of this record.
-			oRiskHistoryAsset.Completed = true;
 			result += oRiskHistoryAsset.Add();
  
 			return result;

@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			AssertSuccess(oRisk.SaveToHistory(DateTime.Today, oHistory));
 			RiskHistoryAsset oAsset = new RiskHistoryAsset();
 			AssertSuccess(oAsset.Load(Sample.AssetKey, oHistory.RiskHistoryKey));
-			Assert.True(oAsset.Completed);
+			Assert.False(oAsset.Completed);
 
 			RiskEventCollection oEvents = new RiskEventCollection();
 			oEvents.Asset = Sample.AssetKey;
