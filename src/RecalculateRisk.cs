@@ -1482,7 +1482,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 				{
 					if (oTmpCoF.CoFType.CoFTypeKey == oEventTypeCoF.CoFType.CoFTypeKey)
 					{
-						oRiskEventCoF = (RiskEventCoF) ServerApplication.NewComponent(_COMPONENT_RISK_EVENT_COF, this.UserInfo);
+						oRiskEventCoF = oTmpCoF;
 						oResult  += oRiskEventCoF.CoFType.CopyFrom(oEventTypeCoF.CoFType);
 						
 						if (oResult.IsSuccess == true)

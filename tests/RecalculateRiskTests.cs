@@ -246,6 +246,29 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
+		public void AnEventFollowsTheNewItemOfItsEventTypesCoFLine()
+		{
+			Sample.Store();
+			RecalculateRiskCriteria oCriterion = new RecalculateRiskCriteria();
+			oCriterion.Asset = new Asset { AssetKey = Sample.AssetKey };
+			AssertSuccess(Temporary(RiskCalculationType.Asset, oCriterion).CalculateRisk());
+			Assert.Equal(4, OnlyResult().TotalCoF);
+			foreach (RiskEventTypeCoF oLine in EventType().CoFs)
+			{
+				CoFTypeItem oMajor = new CoFTypeItem();
+				oMajor.CoFType = oLine.CoFType;
+				oMajor.Name = "Major";
+				oMajor.Value = 5;
+				AssertSuccess(oMajor.Add());
+				oLine.CoFItem = oMajor;
+				AssertSuccess(oLine.Update());
+			}
+
+			AssertSuccess(Temporary(RiskCalculationType.Asset, oCriterion).CalculateRisk());
+			Assert.Equal(10, OnlyResult().TotalCoF);
+		}
+
+		[Fact]
 		public void AMitigationWhoseValueFailsIsSkipped()
 		{
 			Sample.Store();
