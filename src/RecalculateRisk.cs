@@ -1500,8 +1500,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
 							oResult  += oRiskEventCoF.CoFItem.CoFType.CopyFrom(oEventTypeCoF.CoFType);
 						}
 
-						oRiskEventCoF.CoFValue		= oTmpCoF.CoFValue;
-
 						break;
 					}
 				}
