@@ -533,8 +533,8 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                 }
 
                 rs = RAH.Load(oAGItem.Asset.AssetKey, this.RiskHistoryKey);
-                // In segment mode, the duplicate check protects only the asset row. The segment
-                // events are copied again each time the asset shows up.
+                // As without segments, an asset already in this history is skipped with its
+                // segment events, so they are not copied twice.
                 if (rs.IsSuccess && rs.IsNoDataFound)
                 {
                     rslt += oAR.SaveToHistory(datHistory , this);
@@ -542,7 +542,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                     {
                         return rslt;
                     }
-                }
 
                 #endregion
 
@@ -571,6 +570,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt
                 }
 
                 #endregion
+                }
             }
             #endregion
 

@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 		}
 
 		[Fact]
-		public void APartialItemCopiesTheEventsOfItsSpanEachTime()
+		public void APartialItemInTwoGroupsCopiesItsEventsOnce()
 		{
 			AssertSuccess(new RecalculateRisk().Run(new WelririxBatchTask(Sample.Store())));
 			RiskHistory oHistory = new RiskHistory();
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Risk.Mgmt.Tests
 			Assert.Single(oAssets);
 			RiskHistoryEventCollection oEvents = new RiskHistoryEventCollection();
 			AssertSuccess(oEvents.Load(oHistory.RiskHistoryKey, 0, 0));
-			Assert.Equal(2, oEvents.Count);
+			Assert.Single(oEvents);
 		}
 
 		[Fact]
